@@ -5,7 +5,7 @@
 /// argument would be read from the wrong place. Each declaration suppresses the per-call stack walk
 /// for unmanaged-code permission; the check is made once, when the caller is compiled.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Every static field here carries FixedAddressValueType, so its address stays the same for its
