@@ -188,6 +188,46 @@ namespace TaldeNor
             this.processButton.Enabled = false;
             this.enableLicenseControls = false;
         }
+
+        /// <summary>
+        /// Shows the first Ethernet adapter's address; the label keeps its zeros where there is none.
+        /// </summary>
+        private unsafe void Form1_Load(object sender, EventArgs e)
+        {
+            byte* address = stackalloc byte[6];
+            if (Module1.ReadEthernetAddress(this.appDelegate, address))
+            {
+                this.EtherID.Text = string.Format("{0:X2}:{1:X2}:{2:X2}:{3:X2}:{4:X2}:{5:X2}",
+                    address[0], address[1], address[2], address[3], address[4], address[5]);
+            }
+        }
+
+        private void LicenseBox1_TextChanged(object sender, EventArgs e)
+        {
+            this.enableLicenseControls = this.LicenseBox1.Text.Length != 0;
+            this.processButton.Enabled = this.enableLicenseControls;
+        }
+
+        /// <summary>
+        /// Stores the code, as typed, in the licence file and says where.
+        /// </summary>
+        private unsafe void processButton_Click(object sender, EventArgs e)
+        {
+            if (!this.enableLicenseControls)
+            {
+                return;
+            }
+            byte[] code = System.Text.Encoding.Default.GetBytes(this.LicenseBox1.Text);
+            string path = new string(*(sbyte**)this.appDelegate);
+            bool saved;
+            fixed (byte* bytes = code)
+            {
+                saved = Module1.WriteLicenseCode(this.appDelegate, (sbyte*)bytes, (ulong)code.Length);
+            }
+            this.richTextBox1.Text = saved
+                ? "The licence code was saved to " + path + "."
+                : "The licence code could not be saved to " + path + ".";
+        }
         
         /// <summary>
         /// The pointer goes to bqs before its memory is freed; delete must come second.
