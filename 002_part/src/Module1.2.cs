@@ -1,4 +1,5 @@
 using AMA;
+using GTARRIRAW;
 using RENBENIA;
 using std;
 
@@ -28,9 +29,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static bd* PassThroughBufferPointer(bd* _Arg)
+	internal unsafe static WideString* PassThroughBufferPointer(WideString* _Arg)
 	{
-		bd* result = _Arg;
+		WideString* result = _Arg;
 		return result;
 	}
 
@@ -41,15 +42,15 @@ internal partial class Module1
 		return (System.Boolean)(result != 0);
 	}
 
-	internal unsafe static bd* AssignFromString(bd* a, ushort* _Ptr)
+	internal unsafe static WideString* AssignFromString(WideString* a, ushort* _Ptr)
 	{
-		bd* result = AssignFromStringCount(a, _Ptr);
+		WideString* result = AssignFromStringCount(a, _Ptr);
 		return result;
 	}
 
-	internal unsafe static bd* AssignFromStringCount(bd* a, ushort* _Ptr)
+	internal unsafe static WideString* AssignFromStringCount(WideString* a, ushort* _Ptr)
 	{
-		bd* result = hyk(a, _Ptr, hwl(_Ptr));
+		WideString* result = hyk(a, _Ptr, hwl(_Ptr));
 		return result;
 	}
 
@@ -73,9 +74,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static bd* PassThroughBufferArg(bd* _Arg)
+	internal unsafe static WideString* PassThroughBufferArg(WideString* _Arg)
 	{
-		bd* result = _Arg;
+		WideString* result = _Arg;
 		return result;
 	}
 
@@ -269,20 +270,20 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.SpecialName]
 	internal unsafe static boost.filesystem.path* AssignPath(boost.filesystem.path* a, boost.filesystem.path* p)
 	{
-		hni((bd*)a, (bd*)p);
+		hni((WideString*)a, (WideString*)p);
 		return a;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsPathEmpty(boost.filesystem.path* a)
 	{
-		bool result = ihb((bd*)a);
+		bool result = ihb((WideString*)a);
 		return result;
 	}
 
 	internal unsafe static void ClearPath2(boost.filesystem.path* a)
 	{
-		hnj((bd*)a);
+		hnj((WideString*)a);
 	}
 
 	internal unsafe static void DestroyFormatError(boost.io.format_error* a)
@@ -295,37 +296,37 @@ internal partial class Module1
 		DestroyFormatError((boost.io.format_error*)a);
 	}
 
-	internal unsafe static ay* AssignNarrowString(ay* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* AssignNarrowString(NarrowString* a, sbyte* _Ptr)
 	{
-		ay* result = gxu(a, _Ptr);
+		NarrowString* result = gxu(a, _Ptr);
 		return result;
 	}
 
-	internal unsafe static ay* AppendNarrowString(ay* a, ay* _Right)
+	internal unsafe static NarrowString* AppendNarrowString(NarrowString* a, NarrowString* _Right)
 	{
-		ay* result = CopyNarrowString(a, _Right);
+		NarrowString* result = CopyNarrowString(a, _Right);
 		return result;
 	}
 
-	internal unsafe static ay* AppendNarrowCString(ay* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* AppendNarrowCString(NarrowString* a, sbyte* _Ptr)
 	{
-		ay* result = CopyNarrowCString(a, _Ptr);
+		NarrowString* result = CopyNarrowCString(a, _Ptr);
 		return result;
 	}
 
-	internal unsafe static ay* CopyNarrowString(ay* a, ay* _Right)
+	internal unsafe static NarrowString* CopyNarrowString(NarrowString* a, NarrowString* _Right)
 	{
-		ay* result = hds(a, _Right, 0uL, yz);
+		NarrowString* result = hds(a, _Right, 0uL, yz);
 		return result;
 	}
 
-	internal unsafe static ay* CopyNarrowCString(ay* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* CopyNarrowCString(NarrowString* a, sbyte* _Ptr)
 	{
-		ay* result = hds(a, _Ptr, gvw(_Ptr));
+		NarrowString* result = hds(a, _Ptr, gvw(_Ptr));
 		return result;
 	}
 
-	internal unsafe static ax* InitIteratorFromBuffer(bd* a, ax* b)
+	internal unsafe static ax* InitIteratorFromBuffer(WideString* a, ax* b)
 	{
 		SetStringPointer(b, nlt((bp*)a), (_Container_base0*)a);
 		ax* result = b;

@@ -1,4 +1,7 @@
+using boost.io.detail;
+using boost.optional_detail;
 using GTARRIRAW;
+using std;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -279,24 +282,24 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.locale* CreateClassicLocale(std.locale* locale) {
-        *(void**)locale = GetClassicLocale(true);
+        *(void**)locale = InitLocale(true);
         return locale;
     }
 
     internal static unsafe void InitializeFirstCache() {
-        FirstCache = CreateErrorCategory();
+        FirstCache = GetGenericCategory();
     }
 
     internal static unsafe void InitializeSecondCache() {
-        SecondCache = CreateErrorCategory();
+        SecondCache = GetGenericCategory();
     }
 
     internal static unsafe void InitializeThirdCache() {
-        ThirdCache = CreateSystemCategory();
+        ThirdCache = GetSystemCategory();
     }
 
     internal static unsafe boost.filesystem.path* AppendPath(boost.filesystem.path* path, boost.filesystem.path* p) {
-        AppendPathString((std.WideString*)path, (std.WideString*)p);
+        AppendPathRange((std.WideString*)path, (std.WideString*)p);
         boost.filesystem.path* result = path;
         return result;
     }
@@ -791,7 +794,7 @@ internal partial class Module1 {
     internal static unsafe std.locale* GetOptionalLocaleValue(OptionalLocale* optional) {
         std.locale* locale;
         boost.mpl.BoolTag tag = default(boost.mpl.BoolTag);
-        locale = SelectLocaleFrom(optional, GetOptionalStorage(optional), tag);
+        locale = SelectLocaleFrom(optional, GetOptionalStorageAddress(optional), tag);
         return locale;
     }
 

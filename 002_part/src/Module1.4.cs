@@ -26,7 +26,7 @@ internal partial class Module1
 	{
 		ulong capacity = lzt(self);
 		long grown;
-		if (luc(self) - capacity / 2uL < capacity)
+		if (WordMaxSize(self) - capacity / 2uL < capacity)
 		{
 			grown = 0L;
 		}
@@ -51,7 +51,7 @@ internal partial class Module1
 	internal unsafe static std.ForwardIterator* CreateIterator(std.ForwardIterator* self, uint* _Parg, std._Container_base0* _Pvector)
 	{
 		*(long*)self = (long)((ulong)_Parg);
-		gwb((std._Iterator_base0*)self, _Pvector);
+		AdoptContainer((std._Iterator_base0*)self, _Pvector);
 		return self;
 	}
 
@@ -73,7 +73,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte NarrowOrDefault(std.CtypeFacet* fac, sbyte c, sbyte deflt)
 	{
-		return mpe(IdentityBuffer(fac), c, deflt);
+		return NarrowChar(IdentityBuffer(fac), c, deflt);
 	}
 
 	internal unsafe static void WriteCharPointer(std.OutputStream* os, void* x)
@@ -149,9 +149,9 @@ internal partial class Module1
 		hbp(os, *(long*)x);
 	}
 
-	internal unsafe static std.locale* GetOptionLocale(boost.us* opt)
+	internal unsafe static std.locale* GetOptionLocale(boost.OptionalHolder* opt)
 	{
-		return mce((boost.optional_detail.OptionalLocale*)opt);
+		return GetOptionalLocaleValue((boost.optional_detail.OptionalLocale*)opt);
 	}
 
 	internal unsafe static void IgnoreUlong(std.OutputStream* os, ulong* x)
@@ -160,7 +160,7 @@ internal partial class Module1
 
 	internal unsafe static void WriteUlong(std.OutputStream* os, ulong* x)
 	{
-		mlx(os, (ulong)(*(long*)x));
+		WriteNumber(os, (ulong)(*(long*)x));
 	}
 
 	internal unsafe static void IgnoreUint(std.OutputStream* os, uint* x)
@@ -169,7 +169,7 @@ internal partial class Module1
 
 	internal unsafe static void WriteUint(std.OutputStream* os, uint* x)
 	{
-		mlx(os, (uint)(*(int*)x));
+		WriteNumber(os, (uint)(*(int*)x));
 	}
 
 	internal unsafe static void DeallocateElements(std.Allocator* self, boost.io.detail.ElementPointer* _Ptr)
@@ -177,7 +177,7 @@ internal partial class Module1
 		DestroyBuffer(_Ptr, 0u);
 	}
 
-	internal unsafe static void ConstructElement(std.vb* self, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
+	internal unsafe static void ConstructElement(std.BufferAllocator* self, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
 	{
 		ConstructAt((std.Allocator*)self, _Ptr, ForwardElementPointer(value));
 	}
@@ -187,7 +187,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static boost.io.detail.ElementPointer* UninitializedCopyRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std.vb* _Al)
+	internal unsafe static boost.io.detail.ElementPointer* UninitializedCopyRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std.BufferAllocator* _Al)
 	{
 		boost.io.detail.ElementPointer* result;
 		result = mde(_First, _Last, _Dest, _Al, NullBufferPointer(_First), GetBufferIteratorTag(_First, _Dest));
@@ -215,7 +215,7 @@ internal partial class Module1
 		mcc((boost.OptionalBase*)self);
 	}
 
-	internal unsafe static boost.us* AssignOptional(boost.us* self, boost.us* rhs)
+	internal unsafe static boost.OptionalHolder* AssignOptional(boost.OptionalHolder* self, boost.OptionalHolder* rhs)
 	{
 		AssignOptionalLocale((boost.optional_detail.OptionalLocale*)self, (boost.optional_detail.OptionalLocale*)rhs);
 		return self;
@@ -225,11 +225,11 @@ internal partial class Module1
 	{
 		if (_Val)
 		{
-			*(int*)GetUintPointer(self) |= (int)lxs(self);
+			*(int*)GetUintPointer(self) |= (int)GetFlagMask(self);
 		}
 		else
 		{
-			*(int*)GetUintPointer(self) &= ~(int)lxs(self);
+			*(int*)GetUintPointer(self) &= ~(int)GetFlagMask(self);
 		}
 		return self;
 	}
@@ -246,7 +246,7 @@ internal partial class Module1
 		{
 			if (IsOptionalEngaged(rhs))
 			{
-				boost.mpl.uj tag = default(boost.mpl.uj);
+				boost.mpl.BoolTag tag = default(boost.mpl.BoolTag);
 				SetOptionalLocale(self, GetOptionalLocaleValue(rhs), tag);
 			}
 			else
@@ -256,7 +256,7 @@ internal partial class Module1
 		}
 		else if (IsOptionalEngaged(rhs))
 		{
-			lzl(self, GetOptionalLocaleValue(rhs));
+			ConstructOptionalValue(self, GetOptionalLocaleValue(rhs));
 		}
 	}
 
@@ -271,7 +271,7 @@ internal partial class Module1
 		return ReadValuePointer((boost.OptionalBase*)self);
 	}
 
-	internal unsafe static void SetOptionalLocale(boost.optional_detail.OptionalLocale* self, std.locale* val, [In] boost.mpl.uj tag)
+	internal unsafe static void SetOptionalLocale(boost.optional_detail.OptionalLocale* self, std.locale* val, [In] boost.mpl.BoolTag tag)
 	{
 		lqc(GetOptionalLocale2(self), val);
 	}
@@ -283,10 +283,10 @@ internal partial class Module1
 
 	internal unsafe static std.locale* GetOptionalLocale2(boost.optional_detail.OptionalLocale* self)
 	{
-		return ReturnLocale(self, lsl(self), default(boost.mpl.uj));
+		return ReturnLocale(self, GetOptionalStorageAddress(self), default(boost.mpl.BoolTag));
 	}
 
-	internal unsafe static std.locale* ReturnLocale(boost.optional_detail.OptionalLocale* self, std.locale* p, [In] boost.mpl.uj tag)
+	internal unsafe static std.locale* ReturnLocale(boost.optional_detail.OptionalLocale* self, std.locale* p, [In] boost.mpl.BoolTag tag)
 	{
 		return p;
 	}
@@ -296,7 +296,7 @@ internal partial class Module1
 		return (*_Right >= *_Left) ? _Left : _Right;
 	}
 
-	internal unsafe static void WritePaddedString(std.ay* res, sbyte* beg, ulong size, long w, sbyte fill_char, int f, sbyte prefix_space, [MarshalAs(UnmanagedType.U1)] bool center)
+	internal unsafe static void WritePaddedString(std.NarrowString* res, sbyte* beg, ulong size, long w, sbyte fill_char, int f, sbyte prefix_space, [MarshalAs(UnmanagedType.U1)] bool center)
 	{
 		ResizeString(res, 0uL);
 		if (w <= 0 || (ulong)w <= size)
@@ -369,7 +369,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static uint* CopyUintWithAllocator(uint* _First, uint* _Last, uint* _Dest, std.ve* _Al)
+	internal unsafe static uint* CopyUintWithAllocator(uint* _First, uint* _Last, uint* _Dest, std.UintAllocator* _Al)
 	{
 		uint* result;
 		result = mdp(_First, _Last, _Dest, _Al, NullUintPointer(_First), GetUintIteratorTag(_First, _Dest));
@@ -402,11 +402,11 @@ internal partial class Module1
 
 	internal unsafe static std.BufferBase* ReleaseBufferBase(std.BufferBase* self)
 	{
-		mdn(self);
+		mcs(self);
 		return self;
 	}
 
-	internal unsafe static void ConstructWithAllocator(std.vb* self, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
+	internal unsafe static void ConstructWithAllocator(std.BufferAllocator* self, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
 	{
 		ConstructViaAllocator((std.Allocator*)self, _Ptr, ForwardArgPointer(value));
 	}
@@ -418,12 +418,12 @@ internal partial class Module1
 
 	internal unsafe static void ConstructViaAllocator(std.Allocator* _Al, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
 	{
-		meb(_Al, _Ptr, ForwardArgPointer(value));
+		mdk(_Al, _Ptr, ForwardArgPointer(value));
 	}
 
 	internal unsafe static void ReleaseSharedCount(boost.detail.vu* self)
 	{
-		lcy((boost.detail.sp_counted_base*)self);
+		ReleaseCountedCore((boost.detail.sp_counted_base*)self);
 	}
 
 	internal unsafe static boost.io.uv** ForwardArgPointerArray(boost.io.uq.No_Op* self, [In] boost.io.uv** arg)
@@ -477,7 +477,7 @@ internal partial class Module1
 
 	internal unsafe static GT_String* DisposeString(GT_String* self)
 	{
-		hni((std.bd*)self);
+		hni((std.WideString*)self);
 		return self;
 	}
 
@@ -493,10 +493,10 @@ internal partial class Module1
 
 	internal unsafe static void FinalizeString(GT_String* self)
 	{
-		hnj((std.bd*)self);
+		hnj((std.WideString*)self);
 	}
 
-	internal unsafe static ulong FindStringOffset(std.bd* self, std.bd* _Right, ulong _Off)
+	internal unsafe static ulong FindStringOffset(std.WideString* self, std.WideString* _Right, ulong _Off)
 	{
 		return mfd(self, nlt((std.bp*)_Right), _Off, hnk(_Right));
 	}
@@ -625,7 +625,7 @@ internal partial class Module1
 	internal unsafe static std.StringVectorIterator* InitializeVectorIterator(std.StringVectorIterator* self, GT_String** _Parg, std._Container_base0* _Pvector)
 	{
 		*(long*)self = (long)((ulong)_Parg);
-		gwb((std._Iterator_base0*)self, _Pvector);
+		AdoptContainer((std._Iterator_base0*)self, _Pvector);
 		return self;
 	}
 
@@ -695,7 +695,7 @@ internal partial class Module1
 			}
 			if (ptr == null)
 			{
-				mlp();
+				ThrowBadAlloc();
 			}
 		}
 		return (GT_String**)ptr;
@@ -708,7 +708,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructStringAllocated(std.StringAllocator* _Al, GT_String** _Ptr, GT_String** value)
 	{
-		mhm(_Al, _Ptr, ForwardStringArg(value));
+		ConstructStringInPlace(_Al, _Ptr, ForwardStringArg(value));
 	}
 
 	internal unsafe static GT_String** ForwardStringValue(GT_String** _Arg)
@@ -933,37 +933,37 @@ internal partial class Module1
 
 	internal static void ResetUnloadFlag()
 	{
-		gug = 0;
+		SecondCounter = 0;
 	}
 
 	internal static void ResetUnloadEntered()
 	{
-		gue = 0;
+		FirstCounter = 0;
 	}
 
 	internal static void ResetInitializedFlag()
 	{
-		gtv = false;
+		IsProgressActive = false;
 	}
 
 	internal static void ResetPrimaryProgressState()
 	{
-		gtt = Progress.State.Uninitialized;
+		FirstProgressState = Progress.State.Uninitialized;
 	}
 
 	internal static void ResetSecondaryProgressState()
 	{
-		gub = Progress.State.Uninitialized;
+		ThirdProgressState = Progress.State.Uninitialized;
 	}
 
 	internal static void ResetLoadProgressState()
 	{
-		guj = Progress.State.Uninitialized;
+		FourthProgressState = Progress.State.Uninitialized;
 	}
 
 	internal static void ResetUnloadProgressState()
 	{
-		gty = Progress.State.Uninitialized;
+		SecondProgressState = Progress.State.Uninitialized;
 	}
 
 	[SecurityCritical]
@@ -1007,9 +1007,9 @@ internal partial class Module1
 	[PrePrepareMethod]
 	internal static void OnAppDomainUnload(object source, EventArgs arguments)
 	{
-		if (gug != 0 && Interlocked.Exchange(ref gue, 1) == 0)
+		if (SecondCounter != 0 && Interlocked.Exchange(ref FirstCounter, 1) == 0)
 		{
-			bool isLastUser = Interlocked.Decrement(ref gum) == 0;
+			bool isLastUser = Interlocked.Decrement(ref ThirdCounter) == 0;
 			RunAppExitCallback();
 			if (isLastUser)
 			{
@@ -1025,7 +1025,7 @@ internal partial class Module1
 	{
 		try
 		{
-			bool isLastUser = Interlocked.Decrement(ref gum) == 0;
+			bool isLastUser = Interlocked.Decrement(ref ThirdCounter) == 0;
 			RunAppExitCallback();
 			if (isLastUser)
 			{
@@ -1067,7 +1067,7 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref gum);
+				Interlocked.Increment(ref ThirdCounter);
 				condition = true;
 			}
 			mka(self);
