@@ -13,7 +13,7 @@ internal partial class Module1
 
 	internal unsafe static ax* SetStringPointer(ax* a, ushort* _Parg, _Container_base0* _Pstring)
 	{
-		gwb((_Iterator_base0*)a, (void*)_Pstring);
+		AdoptContainer((_Iterator_base0*)a, (void*)_Pstring);
 		*(long*)a = (long)(ulong)_Parg;
 		return a;
 	}
@@ -246,24 +246,24 @@ internal partial class Module1
 
 	internal unsafe static void InitFieldBpj()
 	{
-		bpj = moe();
+		bpj = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldBwy()
 	{
-		bwy = moe();
+		bwy = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldBts()
 	{
-		bts = mof();
+		bts = GetSystemCategory();
 	}
 
 	internal unsafe static void ReleaseSharedCount(boost.detail.shared_count* a)
 	{
 		if (*(long*)a != 0L)
 		{
-			iek((ulong)(*(long*)a));
+			ReleaseCountedCore((boost.detail.sp_counted_base*)(*(long*)a));
 		}
 	}
 
@@ -288,7 +288,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyFormatError(boost.io.format_error* a)
 	{
-		mlo((exception*)a);
+		DestroyException((exception*)a);
 	}
 
 	internal unsafe static void DestroyBadFormatString(boost.io.bad_format_string* a)
@@ -316,13 +316,13 @@ internal partial class Module1
 
 	internal unsafe static NarrowString* CopyNarrowString(NarrowString* a, NarrowString* _Right)
 	{
-		NarrowString* result = hds(a, _Right, 0uL, yz);
+		NarrowString* result = hds(a, _Right, 0uL, NarrowStringNpos);
 		return result;
 	}
 
 	internal unsafe static NarrowString* CopyNarrowCString(NarrowString* a, sbyte* _Ptr)
 	{
-		NarrowString* result = hds(a, _Ptr, gvw(_Ptr));
+		NarrowString* result = hds(a, _Ptr, GetCStringSize(_Ptr));
 		return result;
 	}
 
@@ -659,17 +659,17 @@ internal partial class Module1
 
 	internal unsafe static void InitFieldCib()
 	{
-		cib = moe();
+		cib = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldCrb()
 	{
-		crb = moe();
+		crb = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldCna()
 	{
-		cna = mof();
+		cna = GetSystemCategory();
 	}
 
 	internal unsafe static void ReleaseBinColumnBuffer(oc* a)
@@ -801,7 +801,7 @@ internal partial class Module1
 	internal unsafe static oe* InitBinIterator(oe* a, BinColumnData_t* _Parg, _Container_base0* _Pvector)
 	{
 		*(long*)a = (long)(ulong)_Parg;
-		gwb((_Iterator_base0*)a, (void*)_Pvector);
+		AdoptContainer((_Iterator_base0*)a, (void*)_Pvector);
 		return a;
 	}
 
@@ -969,7 +969,7 @@ internal partial class Module1
 			}
 			if (destination == null)
 			{
-				mlp();
+				ThrowBadAlloc();
 			}
 		}
 
@@ -996,7 +996,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructBinColumnMove(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
 	{
-		iwo(_Al, _Ptr, PassThroughBinSource(a));
+		iwp(_Al, _Ptr, PassThroughBinSource(a));
 	}
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag MakeBinIteratorTag(BinColumnData_t* A_0, BinColumnData_t* A_1)
@@ -1060,7 +1060,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructBinColumnItem(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
 	{
-		ixb(_Al, _Ptr, PassThroughBinItem(a));
+		iwp(_Al, _Ptr, PassThroughBinItem(a));
 	}
 
 	internal unsafe static int GetFileStatus(sbyte* _Filename, stat* _Stat)
@@ -1071,17 +1071,17 @@ internal partial class Module1
 
 	internal unsafe static void InitFieldDgb()
 	{
-		dgb = moe();
+		dgb = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldDgl()
 	{
-		dgl = moe();
+		dgl = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldDgf()
 	{
-		dgf = mof();
+		dgf = GetSystemCategory();
 	}
 
 	internal unsafe static ARRIRAWFile* InitArriRawFile(ARRIRAWFile* a, ARRIColor* obj)
@@ -1103,17 +1103,17 @@ internal partial class Module1
 
 	internal unsafe static void InitFieldDht()
 	{
-		dht = moe();
+		dht = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldDms()
 	{
-		dms = moe();
+		dms = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldDks()
 	{
-		dks = mof();
+		dks = GetSystemCategory();
 	}
 
 	internal static void InitFieldDnb()
@@ -1296,17 +1296,17 @@ internal partial class Module1
 
 	internal unsafe static void InitFieldDrg()
 	{
-		drg = moe();
+		drg = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldDwd()
 	{
-		dwd = moe();
+		dwd = GetGenericCategory();
 	}
 
 	internal unsafe static void InitFieldDua()
 	{
-		dua = mof();
+		dua = GetSystemCategory();
 	}
 
 	internal static void InitFieldDwk()
