@@ -4,7 +4,6 @@ using GTARRIRAW;
 using std;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Text;
 using System.Threading;
 
 internal partial class Module1 {
@@ -153,7 +152,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathHasContent(boost.filesystem.path* path) {
-        ushort* s = *(ulong*)((byte*)path + 24) < 8ul ? (ushort*)path : *(ushort**)path;
+        ushort* s = nlt((std.bp*)path);
         ulong n = *(ulong*)((byte*)path + 16);
         if (n > 2ul && (s[0] == '/' || s[0] == '\\') && (s[1] == '/' || s[1] == '\\') && s[2] != '/' && s[2] != '\\') {
             return true;
@@ -167,7 +166,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathIsValid(boost.filesystem.path* path) {
-        ushort* s = *(ulong*)((byte*)path + 24) < 8ul ? (ushort*)path : *(ushort**)path;
+        ushort* s = nlt((std.bp*)path);
         ulong n = *(ulong*)((byte*)path + 16);
         if (n > 2ul && s[1] == ':' && (s[2] == '/' || s[2] == '\\')) {
             return true;
@@ -265,8 +264,8 @@ internal partial class Module1 {
             _Count = *(ulong*)((byte*)_Right + 16) - _Roff;
         }
         ulong newSize = size + _Count;
-        ushort* source = (*(ulong*)((byte*)_Right + 24) < 8ul ? (ushort*)_Right : *(ushort**)_Right) + _Roff;
-        ushort* data = *(ulong*)((byte*)str + 24) < 8ul ? (ushort*)str : *(ushort**)str;
+        ushort* source = nlt((std.bp*)_Right) + _Roff;
+        ushort* data = nlt((std.bp*)str);
         if (*(ulong*)((byte*)str + 24) < newSize) {
             ushort* buffer = (ushort*)@new((newSize + 1ul) * 2ul);
             memmove(buffer, data, size * 2ul);
@@ -380,9 +379,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ThrowBufferTooLong(std.BufferVector* vector) {
-        fixed (byte* message = Encoding.ASCII.GetBytes("vector<T> too long\0")) {
-            ThrowLengthError((sbyte*)message);
-        }
+        ThrowVectorTooLong();
     }
 
     internal static unsafe void ReallocateBuffers(std.BufferVector* vector, ulong _Count) {
@@ -459,9 +456,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ThrowWordsTooLong(CapacityHolder* holder) {
-        fixed (byte* message = Encoding.ASCII.GetBytes("vector<T> too long\0")) {
-            ThrowLengthError((sbyte*)message);
-        }
+        ThrowVectorTooLong();
     }
 
     internal static unsafe void ReallocateWords(CapacityHolder* holder, ulong _Count) {

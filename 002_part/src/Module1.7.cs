@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using System.Text;
 using System.Threading;
 using ModuleLoading;
 
@@ -244,10 +243,7 @@ internal partial class Module1
 
 	internal unsafe static void mgg(std.StringVector* self)
 	{
-		fixed (byte* message = Encoding.ASCII.GetBytes("vector<T> too long\0"))
-		{
-			ThrowLengthError((sbyte*)message);
-		}
+		ThrowVectorTooLong();
 	}
 
 	internal unsafe static void mgf(std.StringVector* self, ulong _Count)
