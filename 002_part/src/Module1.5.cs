@@ -80,7 +80,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool ihb(WideString* a)
 	{
-		return *(ulong*)((byte*)a + 16) == 0uL;
+		return hnk(a) == 0uL;
 	}
 
 	internal unsafe static WideString* hyk(WideString* a, ushort* _Ptr, ulong _Count)
@@ -272,9 +272,7 @@ internal partial class Module1
 
 	internal unsafe static void irk(oi* a)
 	{
-		*(long*)a = 0L;
-		*(long*)((byte*)a + 8) = 0L;
-		*(long*)((byte*)a + 16) = 0L;
+		ClearVectorPointers(a);
 	}
 
 	internal unsafe static void ivz(BinColumnData_t* _First, BinColumnData_t* _Last, oh* _Al, _Nonscalar_ptr_iterator_tag tag)
@@ -347,9 +345,7 @@ internal partial class Module1
 
 	internal unsafe static void jim(qg* a)
 	{
-		*(long*)a = 0L;
-		*(long*)((byte*)a + 8) = 0L;
-		*(long*)((byte*)a + 16) = 0L;
+		ClearVectorPointers(a);
 	}
 
 	internal unsafe static ulong MaxSizeOfQa(qa* a)
@@ -429,9 +425,7 @@ internal partial class Module1
 
 	internal unsafe static void jiv(qh* a)
 	{
-		*(long*)a = 0L;
-		*(long*)((byte*)a + 8) = 0L;
-		*(long*)((byte*)a + 16) = 0L;
+		ClearVectorPointers(a);
 	}
 
 	internal unsafe static AMAString* AllocateAmaStrings(qd* a, ulong _Count)

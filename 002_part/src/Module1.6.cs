@@ -153,7 +153,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathHasContent(boost.filesystem.path* path) {
         ushort* s = nlt((std.bp*)path);
-        ulong n = *(ulong*)((byte*)path + 16);
+        ulong n = hnk((std.WideString*)path);
         if (n > 2ul && (s[0] == '/' || s[0] == '\\') && (s[1] == '/' || s[1] == '\\') && s[2] != '/' && s[2] != '\\') {
             return true;
         }
@@ -167,7 +167,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathIsValid(boost.filesystem.path* path) {
         ushort* s = nlt((std.bp*)path);
-        ulong n = *(ulong*)((byte*)path + 16);
+        ulong n = hnk((std.WideString*)path);
         if (n > 2ul && s[1] == ':' && (s[2] == '/' || s[2] == '\\')) {
             return true;
         }
@@ -259,9 +259,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.WideString* AppendPathRange(std.WideString* str, std.WideString* _Right, ulong _Roff, ulong _Count) {
-        ulong size = *(ulong*)((byte*)str + 16);
-        if (*(ulong*)((byte*)_Right + 16) - _Roff < _Count) {
-            _Count = *(ulong*)((byte*)_Right + 16) - _Roff;
+        ulong size = hnk(str);
+        if (hnk(_Right) - _Roff < _Count) {
+            _Count = hnk(_Right) - _Roff;
         }
         ulong newSize = size + _Count;
         ushort* source = nlt((std.bp*)_Right) + _Roff;
@@ -429,12 +429,17 @@ internal partial class Module1 {
     }
 
     internal static unsafe void InitializeBufferVectorCore(std.BufferVectorCore* vector) {
-        *(long*)vector = 0L;
-        *(long*)((byte*)vector + 8) = 0L;
-        *(long*)((byte*)vector + 16) = 0L;
+        ClearVectorPointers(vector);
     }
 
     internal static unsafe void InitializeUintVectorCore(std.UintVectorCore* vector) {
+        ClearVectorPointers(vector);
+    }
+
+    /// <summary>
+    /// Empties a vector's three pointers (first, last, end of storage) without freeing anything.
+    /// </summary>
+    internal static unsafe void ClearVectorPointers(void* vector) {
         *(long*)vector = 0L;
         *(long*)((byte*)vector + 8) = 0L;
         *(long*)((byte*)vector + 16) = 0L;
@@ -468,7 +473,7 @@ internal partial class Module1 {
         ulong size = WordSize(holder);
         if (first != null) {
             DestroyUintRange(first, last, allocator);
-            ReleaseUintBuffer(allocator, first, (ulong)(*(uint**)((byte*)holder + 16) - first));
+            ReleaseUintBuffer(allocator, first, lzt(holder));
         }
         *(uint**)((byte*)holder + 16) = words + _Count;
         *(uint**)((byte*)holder + 8) = words + size;

@@ -201,7 +201,7 @@ internal partial class Module1
 				return pos;
 			}
 		}
-		return ulong.MaxValue;
+		return WideStringNpos;
 	}
 
 	internal unsafe static std.locale* lqc(std.locale* self, std.locale* _Right)
@@ -266,9 +266,7 @@ internal partial class Module1
 
 	internal unsafe static void mgj(std.wf* self)
 	{
-		*(long*)self = 0L;
-		*(long*)((byte*)self + 8) = 0L;
-		*(long*)((byte*)self + 16) = 0L;
+		ClearVectorPointers(self);
 	}
 
 	internal unsafe static void* @new(ulong size, void* place)
