@@ -96,5 +96,7 @@ public class Form1Tests : IDisposable
     {
         form.Close();
         Assert.True(form.IsDisposed);
+        form.Dispose();
+        Assert.True(form.IsDisposed);
     }
 }

@@ -241,6 +241,7 @@ namespace TaldeNor
                 appDelegate = pAppD;
                 Module1.bqs(appDelegate);
                 Module1.delete((void*)appDelegate);
+                this.appDelegate = null;
             }
             IContainer container = this.components;
             if (container != null)
