@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// 8 bytes; Form1 allocates exactly this many through Module1.@new(8).
+/// 8 bytes; Form1 allocates sizeof(GT_AppDelegate) through Module1.@new.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]

@@ -7,7 +7,7 @@ using System.Text;
 /// </summary>
 internal partial class Module1
 {
-	internal unsafe static GT_AppDelegate* bra(GT_AppDelegate* a, void* A_0)
+	internal unsafe static GT_AppDelegate* ConstructAppDelegate(GT_AppDelegate* a, void* A_0)
 	{
 		sbyte* path = (sbyte*)@new(260uL);
 		*path = 0;
@@ -21,7 +21,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void bqs(GT_AppDelegate* a)
+	internal unsafe static void DestroyAppDelegate(GT_AppDelegate* a)
 	{
 		delete(*(void**)a);
 	}

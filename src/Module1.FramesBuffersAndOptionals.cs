@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 internal partial class Module1 {
 
     internal static unsafe void ReleaseBlock(std.BlockAllocator* allocator, boost.re_detail.RegexBlock* _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std.BlockAllocatorHolder* ForwardFilePointer(std.BlockAllocatorHolder* holder) {
@@ -17,8 +17,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe boost.PointerTarget* ReadPointerValue(boost.PointerHolder* holder) {
-        boost.PointerTarget* value = *(boost.PointerTarget**)holder;
-        return value;
+        return *(boost.PointerTarget**)holder;
     }
 
     internal static unsafe boost.detail.sp_any_pointer* IdentityAnyPointer(boost.detail.sp_any_pointer* pointer, boost.AnyPointerOwner* owner) {
@@ -34,21 +33,17 @@ internal partial class Module1 {
     }
 
     internal static unsafe GT_LSSFrame* CopyFramePointer(GT_LSSFrame* _Src) {
-        GT_LSSFrame* frame = _Src;
-        return frame;
+        return _Src;
     }
 
     internal static unsafe GT_LSSFrame* CopyFrameRange(GT_LSSFrame* _First, GT_LSSFrame* _Last, GT_LSSFrame* _Dest, std.FrameAllocator* _Al) {
-        GT_LSSFrame* result;
         std._Nonscalar_ptr_iterator_tag tag = NonscalarIteratorTag(_First, _Dest);
-        result = CopyFramesUnchecked(_First, _Last, _Dest, _Al, NullFramePointer(_First), tag);
-        return result;
+        return CopyFramesUnchecked(_First, _Last, _Dest, _Al, NullFramePointer(_First), tag);
     }
 
     internal static unsafe GT_LSSFrame** StoreFramePointer(GT_LSSFrame** _Dest, GT_LSSFrame* _Src) {
         *_Dest = _Src;
-        GT_LSSFrame** result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe void ReleaseRecord(std.RecordAllocator* allocator, boost.Record* _Ptr) {
@@ -69,15 +64,13 @@ internal partial class Module1 {
     internal static unsafe void* DestroyAndFree(boost.SharedMember* member, uint flags) {
         DestroySharedMember(member);
         if ((flags & 1u) != 0u) {
-            delete((void*)member);
+            delete(member);
         }
-        void* result = (void*)member;
-        return result;
+        return member;
     }
 
     internal static unsafe GT_LSSFrame* ReadFramePointer(std.FrameHolder* holder) {
-        GT_LSSFrame* frame = *(GT_LSSFrame**)holder;
-        return frame;
+        return *(GT_LSSFrame**)holder;
     }
 
     internal static unsafe void ReleaseCountedBase(boost.detail.CountedObject* counted) {
@@ -103,8 +96,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe GT_LSSFrame* NullFramePointer(GT_LSSFrame* frame) {
-        GT_LSSFrame* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe void DeallocateRecord(std.RecordAllocatorCore* _Al, boost.Record* _Ptr) {
@@ -112,23 +104,20 @@ internal partial class Module1 {
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag EmptyIteratorTag(boost.re_detail.RegexBlock* first, boost.re_detail.RegexBlock* last) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static unsafe void* DestroyDirIteratorAndFree(boost.filesystem.detail.dir_itr_imp* iterator, uint flags) {
         DestroyDirIteratorCore(iterator);
         if ((flags & 1u) != 0u) {
-            delete((void*)iterator);
+            delete(iterator);
         }
-        void* result = (void*)iterator;
-        return result;
+        return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool FramesEqual(std.FrameComparer* comparer, GT_LSSFrame* _Left, GT_LSSFrame* _Right) {
-        bool result = FrameLess(_Left, _Right);
-        return result;
+        return FrameLess(_Left, _Right);
     }
 
     internal static unsafe void SwapFrames(GT_LSSFrame* _Left, GT_LSSFrame* _Right) {
@@ -136,8 +125,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe long* NullLongPointer(GT_LSSFrame* frame) {
-        long* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe void DeallocateFrameBlock(std.FrameAllocatorCore* allocator, GT_LSSFrame* _Ptr) {
@@ -158,20 +146,17 @@ internal partial class Module1 {
     internal static unsafe void* DestroyFrameAndFree(GT_LSSFrame* frame, uint flags) {
         DestroyFrameCore(frame);
         if ((flags & 1u) != 0u) {
-            delete((void*)frame);
+            delete(frame);
         }
-        void* result = (void*)frame;
-        return result;
+        return frame;
     }
 
     internal static unsafe GT_LSSFrame** IdentityFramePointerPointer(GT_LSSFrame** _Arg) {
-        GT_LSSFrame** result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe GT_LSSFrame* IdentityFramePointer(GT_LSSFrame* _Arg) {
-        GT_LSSFrame* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void MoveFramesWithPredicate(GT_LSSFrame* _First, GT_LSSFrame* _Last, std.FrameComparer _Pred) {
@@ -179,15 +164,12 @@ internal partial class Module1 {
     }
 
     internal static unsafe GT_LSSFrame* CopyFrames(GT_LSSFrame* _First, GT_LSSFrame* _Last, GT_LSSFrame* _Dest) {
-        GT_LSSFrame* result;
         std._Nonscalar_ptr_iterator_tag tag = NonscalarIteratorTag(_First, _Dest);
-        result = CopyFrames(_First, _Last, _Dest, tag);
-        return result;
+        return CopyFrames(_First, _Last, _Dest, tag);
     }
 
     internal static unsafe GT_LSSFrame* IdentityFrameArg(GT_LSSFrame* _Arg) {
-        GT_LSSFrame* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void ConstructFrame(std.FrameAllocatorCore* _Al, GT_LSSFrame* _Ptr, GT_LSSFrame* source) {
@@ -205,15 +187,13 @@ internal partial class Module1 {
     internal static unsafe void* DestroyBlockAndFree(boost.re_detail.RegexBlock* block, uint flags) {
         DestroyBlockCore(block);
         if ((flags & 1u) != 0u) {
-            delete((void*)block);
+            delete(block);
         }
-        void* result = (void*)block;
-        return result;
+        return block;
     }
 
     internal static unsafe GT_LSSFrame* IdentityFrameValue(GT_LSSFrame* _Arg) {
-        GT_LSSFrame* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void FreeCryptoStruct(GT_OpenCLCryptoStruct* crypto) {
@@ -223,28 +203,23 @@ internal partial class Module1 {
     }
 
     internal static unsafe int GetFileStatus2(sbyte* _Filename, stat* _Stat) {
-        int result = _stat64i32(_Filename, (_stat64i32*)_Stat);
-        return result;
+        return _stat64i32(_Filename, (_stat64i32*)_Stat);
     }
 
     internal static unsafe float frexpf(float _X, int* _Y) {
-        float result = (float)frexp((double)_X, _Y);
-        return result;
+        return (float)frexp((double)_X, _Y);
     }
 
     internal static float CeilingSingle(float _X) {
-        float result = ceilf(_X);
-        return result;
+        return ceilf(_X);
     }
 
     internal static float floor(float _X) {
-        float result = floorf(_X);
-        return result;
+        return floorf(_X);
     }
 
     internal static unsafe float frexp(float _X, int* _Y) {
-        float result = frexpf(_X, _Y);
-        return result;
+        return frexpf(_X, _Y);
     }
 
     internal static unsafe void SetRendererColor(GTOpenCLRenderer* renderer, ARRIColor* obj) {
@@ -252,8 +227,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe ARRIColor* GetRendererColor(GTOpenCLRenderer* renderer) {
-        ARRIColor* color = *(ARRIColor**)renderer;
-        return color;
+        return *(ARRIColor**)renderer;
     }
 
     internal static unsafe int RoundToWorkgroupMultiple(GTOpenCLRenderer* renderer, uint dim, int workgroupcubesize) {
@@ -267,18 +241,15 @@ internal partial class Module1 {
     }
 
     internal static long MaxLongValue() {
-        long result = long.MaxValue;
-        return result;
+        return long.MaxValue;
     }
 
     internal static ulong MaxULongValue() {
-        ulong result = ulong.MaxValue;
-        return result;
+        return ulong.MaxValue;
     }
 
     internal static unsafe std._Container_base0* NullContainerBase(std._Iterator_base0* iterator) {
-        std._Container_base0* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe std.locale* CreateClassicLocale(std.locale* locale) {
@@ -300,8 +271,7 @@ internal partial class Module1 {
 
     internal static unsafe boost.filesystem.path* AppendPath(boost.filesystem.path* path, boost.filesystem.path* p) {
         AppendPathRange((std.WideString*)path, (std.WideString*)p);
-        boost.filesystem.path* result = path;
-        return result;
+        return path;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -316,14 +286,12 @@ internal partial class Module1 {
     }
 
     internal static unsafe boost.filesystem.path* CopyPath(boost.filesystem.path* path) {
-        boost.filesystem.path* result = CopyPathCore(path);
-        return result;
+        return CopyPathCore(path);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsPathNonEmpty(boost.filesystem.path* path) {
-        bool result = IsEmptyOrValidPath(path);
-        return result;
+        return IsEmptyOrValidPath(path);
     }
 
     internal static unsafe void ThrowTooFewArgs(boost.io.too_few_args* error) {
@@ -337,35 +305,29 @@ internal partial class Module1 {
     internal static unsafe void* DestroyLssProcessor(GT_LSSProcessor* processor, uint flags) {
         DestroyLssProcessorCore(processor);
         if ((flags & 1u) != 0u) {
-            delete((void*)processor);
+            delete(processor);
         }
-        void* result = (void*)processor;
-        return result;
+        return processor;
     }
 
     internal static unsafe std.NarrowString* ReplaceRange(std.NarrowString* str, ulong _Off, ulong _N0, std.NarrowString* _Right) {
-        std.NarrowString* result = ReplaceRange(str, _Off, _N0, _Right, 0ul, NarrowStringNpos);
-        return result;
+        return ReplaceRange(str, _Off, _N0, _Right, 0ul, NarrowStringNpos);
     }
 
     internal static unsafe ulong FindSubstring(std.NarrowString* str, std.NarrowString* _Right, ulong _Off) {
-        ulong result = FindSubstring(str, GetStringData((std.NarrowStringValue*)_Right), _Off, GetStringSize(_Right));
-        return result;
+        return FindSubstring(str, GetStringData((std.NarrowStringValue*)_Right), _Off, GetStringSize(_Right));
     }
 
     internal static unsafe ulong FindSubstring(std.NarrowString* str, sbyte* _Ptr, ulong _Off) {
-        ulong result = FindSubstring(str, _Ptr, _Off, GetCStringSize(_Ptr));
-        return result;
+        return FindSubstring(str, _Ptr, _Off, GetCStringSize(_Ptr));
     }
 
     internal static unsafe ulong ReverseFindStringRange(std.NarrowString* str, std.NarrowString* _Right, ulong _Off) {
-        ulong result = ReverseFindStringRange(str, GetStringData((std.NarrowStringValue*)_Right), _Off, GetStringSize(_Right));
-        return result;
+        return ReverseFindStringRange(str, GetStringData((std.NarrowStringValue*)_Right), _Off, GetStringSize(_Right));
     }
 
     internal static unsafe ulong FindLastStringRange(std.NarrowString* str, std.NarrowString* _Right, ulong _Off) {
-        ulong result = FindLastStringRange(str, GetStringData((std.NarrowStringValue*)_Right), _Off, GetStringSize(_Right));
-        return result;
+        return FindLastStringRange(str, GetStringData((std.NarrowStringValue*)_Right), _Off, GetStringSize(_Right));
     }
 
     internal static unsafe void ResetOptional(boost.OptionalHolder* optional) {
@@ -379,10 +341,9 @@ internal partial class Module1 {
     internal static unsafe void* DestroyLocale(std.locale* locale, uint flags) {
         DestroyLocaleCore(locale);
         if ((flags & 1u) != 0u) {
-            delete((void*)locale);
+            delete(locale);
         }
-        void* result = (void*)locale;
-        return result;
+        return locale;
     }
 
     internal static unsafe void ResizeString(std.NarrowString* str, ulong _Newsize) {
@@ -390,8 +351,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.WideString* AppendPathRange(std.WideString* str, std.WideString* _Right) {
-        std.WideString* result = AppendPathRange(str, _Right, 0ul, WideStringNpos);
-        return result;
+        return AppendPathRange(str, _Right, 0ul, WideStringNpos);
     }
 
     internal static unsafe void ResetOptionalValue(OptionalLocale* optional) {
@@ -414,8 +374,7 @@ internal partial class Module1 {
 
     internal static unsafe std.BufferAllocator* ConstructVector(std.BufferVectorValue* source, std.BufferAllocator* target) {
         DestroyVectorAlloc(target);
-        std.BufferAllocator* result = target;
-        return result;
+        return target;
     }
 
     internal static unsafe void ReleaseBufferRange(std.BufferAllocator* allocator, ElementPointer* _Ptr, ulong _Count) {
@@ -428,7 +387,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DeallocateBuffer(Allocator* allocator, ElementPointer* _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std.BufferAllocator* DestroyVectorAlloc(std.BufferAllocator* allocator) {
@@ -437,16 +396,13 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.locale* GetOptionalLocale(OptionalLocale* optional) {
-        std.locale* locale;
         boost.mpl.BoolTag tag = default(boost.mpl.BoolTag);
-        locale = SelectLocale(optional, GetOptionalStorageAddress(optional), tag);
-        return locale;
+        return SelectLocale(optional, GetOptionalStorageAddress(optional), tag);
     }
 
     internal static unsafe std.UintAllocator* ConstructVectorAlloc(std.UintVectorValue* source, std.UintAllocator* target) {
         DestroyUintAlloc(target);
-        std.UintAllocator* result = target;
-        return result;
+        return target;
     }
 
     internal static unsafe void ReleaseUintBuffer(std.UintAllocator* allocator, uint* _Ptr, ulong _Count) {
@@ -458,8 +414,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.locale* SelectLocale(OptionalLocale* optional, std.locale* p, boost.mpl.BoolTag tag) {
-        std.locale* result = p;
-        return result;
+        return p;
     }
 
     internal static unsafe std.UintAllocator* DestroyUintAlloc(std.UintAllocator* allocator) {
@@ -468,12 +423,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DeallocateUintBuffer(std.UintAllocatorCore* allocator, uint* _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void* OptionalValuePointer(boost.optional_detail.OptionalStorage* storage) {
-        void* result = (void*)storage;
-        return result;
+        return storage;
     }
 
     internal static unsafe std.UintAllocatorCore* IdentityUintAlloc(std.UintAllocatorCore* allocator) {
@@ -481,18 +435,15 @@ internal partial class Module1 {
     }
 
     internal static unsafe boost.FormatItem* AssignCString(boost.FormatItem* item, sbyte** x) {
-        boost.FormatItem* result = AssignCStringCore(item, x);
-        return result;
+        return AssignCStringCore(item, x);
     }
 
     internal static unsafe boost.FormatItem* AssignULongPointer(boost.FormatItem* item, ulong* x) {
-        boost.FormatItem* result = AssignULongCore(item, x);
-        return result;
+        return AssignULongCore(item, x);
     }
 
     internal static unsafe boost.FormatItem* AssignUintPointer(boost.FormatItem* item, uint* x) {
-        boost.FormatItem* result = AssignUintCore(item, x);
-        return result;
+        return AssignUintCore(item, x);
     }
 
     internal static unsafe void DestroyBufferRange(ElementPointer* _First, ElementPointer* _Last, std.BufferAllocator* _Al) {
@@ -506,8 +457,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe sbyte* AllocateChars(std.CharAllocator* allocator, ulong _Count, void* hint) {
-        sbyte* result = AllocateChars(allocator, _Count);
-        return result;
+        return AllocateChars(allocator, _Count);
     }
 
     internal static unsafe boost.OptionalHolder* ConstructOptional(boost.OptionalHolder* optional) {
@@ -516,8 +466,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe ElementPointer* GetBufferAt(std.BufferVector* vector, ulong _Pos) {
-        ElementPointer* element = (ElementPointer*)(*(byte**)vector + _Pos * 136ul);
-        return element;
+        return (ElementPointer*)(*(byte**)vector + _Pos * 136ul);
     }
 
     internal static unsafe OptionalLocale* ConstructOptionalBase(OptionalLocale* optional) {
@@ -538,8 +487,7 @@ internal partial class Module1 {
     }
 
     internal static ulong BitWordCount(ulong _Count) {
-        ulong words = (_Count + 32ul - 1ul) / 32ul;
-        return words;
+        return (_Count + 32ul - 1ul) / 32ul;
     }
 
     internal static unsafe CapacityHolder* InitializeBitVector(CapacityHolder* vector, ulong _Count, uint* _Val, std.BitAllocator* _Al) {
@@ -554,46 +502,38 @@ internal partial class Module1 {
     }
 
     internal static unsafe uint* AllocateUintArray(std.UintAllocator* allocator, ulong _Count) {
-        uint* result = AllocateUintNodes((std.UintAllocatorCore*)allocator, _Count);
-        return result;
+        return AllocateUintNodes((std.UintAllocatorCore*)allocator, _Count);
     }
 
     internal static unsafe ulong MaxUintArraySize(std.UintAllocator* allocator) {
-        ulong result = MaxUintAllocSize((std.UintAllocatorCore*)allocator);
-        return result;
+        return MaxUintAllocSize((std.UintAllocatorCore*)allocator);
     }
 
     internal static unsafe uint* AllocateUintNodes(std.UintAllocatorCore* allocator, ulong _Count) {
-        uint* result = AllocateUintRaw(_Count, null);
-        return result;
+        return AllocateUintRaw(_Count, null);
     }
 
     internal static unsafe ulong MaxUintAllocSize(std.UintAllocatorCore* _Al) {
-        ulong result = MaxUintAllocCount(_Al);
-        return result;
+        return MaxUintAllocCount(_Al);
     }
 
     internal static unsafe ulong MaxUintAllocCount(std.UintAllocatorCore* allocator) {
-        ulong result = 4611686018427387903ul;
-        return result;
+        return 4611686018427387903ul;
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag GetBufferIteratorTag(ElementPointer* first, ElementPointer* last) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag GetUintIteratorTag(uint* first, uint* last) {
-        std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Scalar_ptr_iterator_tag);
     }
 
     internal static unsafe void DestroyUintRange(uint* _First, uint* _Last, std.UintAllocator* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
 
     internal static unsafe uint* IdentityUint(uint* _Val) {
-        uint* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe void FillUintRange(uint* _First, ulong _Count, uint* _Pval, std.UintAllocator* _Al) {
@@ -611,13 +551,11 @@ internal partial class Module1 {
                 ThrowBadAlloc();
             }
         }
-        uint* result = (uint*)memory;
-        return result;
+        return (uint*)memory;
     }
 
     internal static unsafe ElementPointer* BufferAtPosition(std.BufferVector* vector, ulong _Pos) {
-        ElementPointer* element = (ElementPointer*)(*(byte**)vector + _Pos * 136ul);
-        return element;
+        return (ElementPointer*)(*(byte**)vector + _Pos * 136ul);
     }
 
     internal static unsafe void ReserveCapacity(std.BufferVector* vector, ulong _Count) {
@@ -630,8 +568,7 @@ internal partial class Module1 {
     }
 
     internal static long LongMaxValue() {
-        long result = MaxLongValue();
-        return result;
+        return MaxLongValue();
     }
 
     internal static unsafe ulong GrowCapacity(std.BufferVector* vector, ulong _Count) {
@@ -649,33 +586,27 @@ internal partial class Module1 {
     }
 
     internal static unsafe ElementPointer* AllocateBuffers(std.BufferAllocator* allocator, ulong _Count) {
-        ElementPointer* result = AllocateBufferNodes((Allocator*)allocator, _Count);
-        return result;
+        return AllocateBufferNodes((Allocator*)allocator, _Count);
     }
 
     internal static unsafe ulong MaxBufferCount(std.BufferAllocator* allocator) {
-        ulong result = MaxBufferAllocSize((Allocator*)allocator);
-        return result;
+        return MaxBufferAllocSize((Allocator*)allocator);
     }
 
     internal static unsafe ElementPointer* AllocateBufferNodes(Allocator* allocator, ulong _Count) {
-        ElementPointer* result = AllocateBufferArray(_Count, null);
-        return result;
+        return AllocateBufferArray(_Count, null);
     }
 
     internal static unsafe ulong MaxBufferAllocSize(Allocator* _Al) {
-        ulong result = MaxBufferAllocCount(_Al);
-        return result;
+        return MaxBufferAllocCount(_Al);
     }
 
     internal static unsafe ulong MaxBufferAllocCount(Allocator* allocator) {
-        ulong result = 135637824071393761ul;
-        return result;
+        return 135637824071393761ul;
     }
 
     internal static unsafe CtypeFacet* IdentityBuffer(CtypeFacet* x) {
-        CtypeFacet* result = x;
-        return result;
+        return x;
     }
 
     internal static unsafe ulong* MaxULongPointer(ulong* _Left, ulong* _Right) {
@@ -693,8 +624,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe uint* NullUintPointer(uint* value) {
-        uint* result = null;
-        return result;
+        return null;
     }
 
     internal static unsafe void FillUintWithCount(uint* _First, ulong _Count, uint* _Pval, std.UintAllocator* allocator, uint* hint, std._Scalar_ptr_iterator_tag tag) {
@@ -702,13 +632,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe ElementPointer* IdentityBufferPointer(ElementPointer* _Val) {
-        ElementPointer* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe ElementPointer* IdentityBufferValue(ElementPointer* _Val) {
-        ElementPointer* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe void FillBufferRange(ElementPointer* _First, ulong _Count, ElementPointer* _Pval, std.BufferAllocator* _Al) {
@@ -726,8 +654,7 @@ internal partial class Module1 {
                 ThrowBadAlloc();
             }
         }
-        ElementPointer* result = (ElementPointer*)memory;
-        return result;
+        return (ElementPointer*)memory;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -742,8 +669,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.locale* GetOptionalLocaleFromUs(boost.OptionalHolder* optional) {
-        std.locale* locale = GetOptionalLocaleValue((OptionalLocale*)optional);
-        return locale;
+        return GetOptionalLocaleValue((OptionalLocale*)optional);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -792,50 +718,41 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.locale* GetOptionalLocaleValue(OptionalLocale* optional) {
-        std.locale* locale;
         boost.mpl.BoolTag tag = default(boost.mpl.BoolTag);
-        locale = SelectLocaleFrom(optional, GetOptionalStorageAddress(optional), tag);
-        return locale;
+        return SelectLocaleFrom(optional, GetOptionalStorageAddress(optional), tag);
     }
 
     internal static unsafe StreamBuffer* CopyVectorFromBuffer(std.BitVector* vector, StreamBuffer* iterator) {
         AssignUintRange(iterator, *(uint**)vector, (std._Container_base0*)vector);
-        StreamBuffer* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std.BufferIterator* CopyVectorFromRange(std.BufferVector* vector, std.BufferIterator* iterator) {
         AssignVectorRange(iterator, *(ElementPointer**)vector, (std._Container_base0*)vector);
-        std.BufferIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std.BufferIterator* InsertBufferRange(std.BufferVector* vector, std.BufferIterator* iterator, ListNode _Where, ulong _Count, ElementPointer* _Val) {
         InsertBufferValues(vector, iterator, _Where, _Count, _Val);
-        std.BufferIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe uint* GetUintPointer(FlagsHolder* flags) {
-        uint* result = *(uint**)flags;
-        return result;
+        return *(uint**)flags;
     }
 
     internal static unsafe FlagsHolder* ConvertVecAlloc(StreamBuffer* source, FlagsHolder* target) {
         ConstructFlagsIterator(target, (std.UintIteratorCore*)source);
-        FlagsHolder* result = target;
-        return result;
+        return target;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsOptionalEngaged(OptionalLocale* optional) {
-        bool result = *(byte*)optional != 0;
-        return result;
+        return *(byte*)optional != 0;
     }
 
     internal static unsafe std.locale* SelectLocaleFrom(OptionalLocale* optional, std.locale* p, boost.mpl.BoolTag tag) {
-        std.locale* result = p;
-        return result;
+        return p;
     }
 
     internal static unsafe StreamBuffer* AssignUintRange(StreamBuffer* iterator, uint* _Ptr, std._Container_base0* _Mypvbool) {
@@ -845,13 +762,11 @@ internal partial class Module1 {
 
     internal static unsafe StreamBuffer* OffsetIterator(StreamBuffer* iterator, long _Off) {
         AdvanceUlCore((BufferBase*)iterator, _Off);
-        StreamBuffer* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe long DistanceIterators(StreamBuffer* iterator, BufferBase* _Right) {
-        long distance = DistanceUlCore((BufferBase*)iterator, _Right);
-        return distance;
+        return DistanceUlCore((BufferBase*)iterator, _Right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -877,8 +792,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void* VoidOptionalPointer(boost.optional_detail.OptionalStorage* storage) {
-        void* result = (void*)storage;
-        return result;
+        return storage;
     }
 
     internal static unsafe ulong MaxVectorSize(std.BitVector* vector) {
@@ -905,13 +819,11 @@ internal partial class Module1 {
 
     internal static unsafe std.UintIterator* AssignVectorFromUint(CapacityHolder* holder, std.UintIterator* iterator) {
         AssignVq(iterator, *(uint**)holder, (std._Container_base0*)holder);
-        std.UintIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe uint* GetUintAt(CapacityHolder* holder, ulong _Pos) {
-        uint* element = *(uint**)holder + _Pos;
-        return element;
+        return *(uint**)holder + _Pos;
     }
 
     internal static unsafe void NoOpRange(std.BufferVector* vector, ElementPointer* first, ElementPointer* last) {
@@ -951,8 +863,7 @@ internal partial class Module1 {
 
     internal static unsafe std.BufferIterator* OffsetUm(std.BufferIterator* iterator, long _Off) {
         AdvanceNodeByOffset((ListNode*)iterator, _Off);
-        std.BufferIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std.UintIterator* AssignVq(std.UintIterator* iterator, uint* _Parg, std._Container_base0* _Pvector) {
@@ -962,7 +873,6 @@ internal partial class Module1 {
 
     internal static unsafe std.UintIterator* OffsetVq(std.UintIterator* iterator, long _Off) {
         AdvanceUintIterator((ForwardIterator*)iterator, _Off);
-        std.UintIterator* result = iterator;
-        return result;
+        return iterator;
     }
 }

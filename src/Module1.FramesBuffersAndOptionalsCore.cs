@@ -41,8 +41,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag NonscalarIteratorTag(GT_LSSFrame* first, GT_LSSFrame* last) {
-        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static unsafe GT_LSSFrame* CopyFramesUnchecked(GT_LSSFrame* _First, GT_LSSFrame* _Last, GT_LSSFrame* _Dest, std.FrameAllocator* _Al, GT_LSSFrame* hint, std._Nonscalar_ptr_iterator_tag tag) {
@@ -68,8 +67,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool FrameLess(GT_LSSFrame* _Left, GT_LSSFrame* _Right) {
-        bool result = *(long*)_Left < *(long*)_Right;
-        return result;
+        return *(long*)_Left < *(long*)_Right;
     }
 
     internal static unsafe void SwapFramesCore(GT_LSSFrame* _Left, GT_LSSFrame* _Right) {
@@ -139,8 +137,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.locale* GetOptionalStorageAddress(OptionalLocale* optional) {
-        std.locale* locale = (std.locale*)((byte*)optional + 8);
-        return locale;
+        return (std.locale*)((byte*)optional + 8);
     }
 
     internal static unsafe void ConstructOptionalValue(OptionalLocale* optional, std.locale* val) {
@@ -197,8 +194,7 @@ internal partial class Module1 {
                 ThrowBadAlloc();
             }
         }
-        sbyte* result = (sbyte*)memory;
-        return result;
+        return (sbyte*)memory;
     }
 
     internal static unsafe ulong GetCStringSize(sbyte* _Ptr) {
@@ -210,13 +206,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe sbyte* GetStringData(std.NarrowStringValue* str) {
-        sbyte* data = *(ulong*)((byte*)str + 24) < 16ul ? (sbyte*)str : *(sbyte**)str;
-        return data;
+        return *(ulong*)((byte*)str + 24) < 16ul ? (sbyte*)str : *(sbyte**)str;
     }
 
     internal static unsafe ulong GetStringSize(std.NarrowString* str) {
-        ulong size = *(ulong*)((byte*)str + 16);
-        return size;
+        return *(ulong*)((byte*)str + 16);
     }
 
     internal static unsafe void ResizeString(std.NarrowString* str, ulong _Newsize, sbyte _Ch) {
@@ -246,10 +240,10 @@ internal partial class Module1 {
         buffer[newSize] = 0;
         if (newSize <= *(ulong*)((byte*)str + 24)) {
             memmove(data, buffer, newSize + 1ul);
-            delete((void*)buffer);
+            delete(buffer);
         } else {
             if (*(ulong*)((byte*)str + 24) >= 16ul) {
-                delete((void*)data);
+                delete(data);
             }
             *(sbyte**)str = buffer;
             *(ulong*)((byte*)str + 24) = newSize;
@@ -271,7 +265,7 @@ internal partial class Module1 {
             memmove(buffer, data, size * 2ul);
             memmove(buffer + size, source, _Count * 2ul);
             if (*(ulong*)((byte*)str + 24) >= 8ul) {
-                delete((void*)data);
+                delete(data);
             }
             *(ushort**)str = buffer;
             *(ulong*)((byte*)str + 24) = newSize;
@@ -359,23 +353,19 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong BufferSize(std.BufferVector* vector) {
-        ulong size = (ulong)(*(byte**)((byte*)vector + 8) - *(byte**)vector) / 136ul;
-        return size;
+        return (ulong)(*(byte**)((byte*)vector + 8) - *(byte**)vector) / 136ul;
     }
 
     internal static unsafe ulong BufferCapacity(std.BufferVector* vector) {
-        ulong capacity = (ulong)(*(byte**)((byte*)vector + 16) - *(byte**)vector) / 136ul;
-        return capacity;
+        return (ulong)(*(byte**)((byte*)vector + 16) - *(byte**)vector) / 136ul;
     }
 
     internal static unsafe ulong BufferUnusedCapacity(std.BufferVector* vector) {
-        ulong unused = (ulong)(*(byte**)((byte*)vector + 16) - *(byte**)((byte*)vector + 8)) / 136ul;
-        return unused;
+        return (ulong)(*(byte**)((byte*)vector + 16) - *(byte**)((byte*)vector + 8)) / 136ul;
     }
 
     internal static unsafe ulong BufferMaxSize(std.BufferVector* vector) {
-        ulong result = MaxBufferCount((std.BufferAllocator*)vector);
-        return result;
+        return MaxBufferCount((std.BufferAllocator*)vector);
     }
 
     internal static unsafe void ThrowBufferTooLong(std.BufferVector* vector) {
@@ -446,18 +436,15 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong WordSize(CapacityHolder* holder) {
-        ulong size = (ulong)(*(uint**)((byte*)holder + 8) - *(uint**)holder);
-        return size;
+        return (ulong)(*(uint**)((byte*)holder + 8) - *(uint**)holder);
     }
 
     internal static unsafe ulong WordUnusedCapacity(CapacityHolder* holder) {
-        ulong unused = (ulong)(*(uint**)((byte*)holder + 16) - *(uint**)((byte*)holder + 8));
-        return unused;
+        return (ulong)(*(uint**)((byte*)holder + 16) - *(uint**)((byte*)holder + 8));
     }
 
     internal static unsafe ulong WordMaxSize(CapacityHolder* holder) {
-        ulong result = MaxUintArraySize((std.UintAllocator*)holder);
-        return result;
+        return MaxUintArraySize((std.UintAllocator*)holder);
     }
 
     internal static unsafe void ThrowWordsTooLong(CapacityHolder* holder) {
@@ -506,13 +493,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong BitCount(std.BitVector* vector) {
-        ulong count = *(ulong*)((byte*)vector + 24);
-        return count;
+        return *(ulong*)((byte*)vector + 24);
     }
 
     internal static unsafe uint GetFlagMask(FlagsHolder* flags) {
-        uint mask = 1u << (int)*(ulong*)((byte*)flags + 8);
-        return mask;
+        return 1u << (int)*(ulong*)((byte*)flags + 8);
     }
 
     internal static unsafe void ConstructFlagsIterator(FlagsHolder* target, std.UintIteratorCore* source) {
@@ -533,14 +518,12 @@ internal partial class Module1 {
     }
 
     internal static unsafe long DistanceUlCore(BufferBase* left, BufferBase* _Right) {
-        long distance = 32L * (*(uint**)left - *(uint**)_Right) + *(long*)((byte*)left + 8) - *(long*)((byte*)_Right + 8);
-        return distance;
+        return 32L * (*(uint**)left - *(uint**)_Right) + *(long*)((byte*)left + 8) - *(long*)((byte*)_Right + 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsUlBefore(BufferBase* left, BufferBase* _Right) {
-        bool result = *(uint**)left < *(uint**)_Right || (*(uint**)left == *(uint**)_Right && *(ulong*)((byte*)left + 8) < *(ulong*)((byte*)_Right + 8));
-        return result;
+        return *(uint**)left < *(uint**)_Right || (*(uint**)left == *(uint**)_Right && *(ulong*)((byte*)left + 8) < *(ulong*)((byte*)_Right + 8));
     }
 
     internal static unsafe void CheckCompatibleIterators(std.OrderedIterator* left, std.OrderedIterator* _Right) {

@@ -21,8 +21,7 @@ internal partial class Module1
 	internal unsafe static long PointerDistance(ax* a, ax* _Right)
 	{
 		ValidateIteratorPair(a, _Right);
-		long result = (long)(*(ulong*)a - (ulong)(*(long*)_Right)) >> 1;
-		return result;
+		return (long)(*(ulong*)a - (ulong)(*(long*)_Right)) >> 1;
 	}
 
 	internal unsafe static void ValidateIteratorPair(ax* a, ax* A_0)
@@ -31,8 +30,7 @@ internal partial class Module1
 
 	internal unsafe static WideString* PassThroughBufferPointer(WideString* _Arg)
 	{
-		WideString* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -44,14 +42,12 @@ internal partial class Module1
 
 	internal unsafe static WideString* AssignFromString(WideString* a, ushort* _Ptr)
 	{
-		WideString* result = AssignFromStringCount(a, _Ptr);
-		return result;
+		return AssignFromStringCount(a, _Ptr);
 	}
 
 	internal unsafe static WideString* AssignFromStringCount(WideString* a, ushort* _Ptr)
 	{
-		WideString* result = hyk(a, _Ptr, hwl(_Ptr));
-		return result;
+		return hyk(a, _Ptr, hwl(_Ptr));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -64,33 +60,28 @@ internal partial class Module1
 
 	internal unsafe static ushort* GetStringPointer(br* a)
 	{
-		ushort* result = ReadIteratorPointer((ax*)a);
-		return result;
+		return ReadIteratorPointer((ax*)a);
 	}
 
 	internal unsafe static ushort* ReadIteratorPointer(ax* a)
 	{
-		ushort* result = (ushort*)(void*)(*(ulong*)a);
-		return result;
+		return (ushort*)(void*)(*(ulong*)a);
 	}
 
 	internal unsafe static WideString* PassThroughBufferArg(WideString* _Arg)
 	{
-		WideString* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool AlwaysTrue(bm* A_0, bm* A_1)
 	{
-		bool result = true;
-		return result;
+		return true;
 	}
 
 	internal unsafe static int ReturnZeroStatus(CACFUnknown* a, IACFUnknown* A_0)
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 
 	internal unsafe static void ReleaseUnknownNoOp(CACFUnknown* a)
@@ -277,8 +268,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsPathEmpty(boost.filesystem.path* a)
 	{
-		bool result = ihb((WideString*)a);
-		return result;
+		return ihb((WideString*)a);
 	}
 
 	internal unsafe static void ClearPath2(boost.filesystem.path* a)
@@ -298,39 +288,33 @@ internal partial class Module1
 
 	internal unsafe static NarrowString* AssignNarrowString(NarrowString* a, sbyte* _Ptr)
 	{
-		NarrowString* result = gxu(a, _Ptr);
-		return result;
+		return gxu(a, _Ptr);
 	}
 
 	internal unsafe static NarrowString* AppendNarrowString(NarrowString* a, NarrowString* _Right)
 	{
-		NarrowString* result = CopyNarrowString(a, _Right);
-		return result;
+		return CopyNarrowString(a, _Right);
 	}
 
 	internal unsafe static NarrowString* AppendNarrowCString(NarrowString* a, sbyte* _Ptr)
 	{
-		NarrowString* result = CopyNarrowCString(a, _Ptr);
-		return result;
+		return CopyNarrowCString(a, _Ptr);
 	}
 
 	internal unsafe static NarrowString* CopyNarrowString(NarrowString* a, NarrowString* _Right)
 	{
-		NarrowString* result = hds(a, _Right, 0uL, NarrowStringNpos);
-		return result;
+		return hds(a, _Right, 0uL, NarrowStringNpos);
 	}
 
 	internal unsafe static NarrowString* CopyNarrowCString(NarrowString* a, sbyte* _Ptr)
 	{
-		NarrowString* result = hds(a, _Ptr, GetCStringSize(_Ptr));
-		return result;
+		return hds(a, _Ptr, GetCStringSize(_Ptr));
 	}
 
 	internal unsafe static ax* InitIteratorFromBuffer(WideString* a, ax* b)
 	{
 		SetStringPointer(b, nlt((bp*)a), (_Container_base0*)a);
-		ax* result = b;
-		return result;
+		return b;
 	}
 
 	internal unsafe static boost.exception_detail.ly* ResetErrorInfoPointer(boost.exception_detail.ly* a)
@@ -347,14 +331,12 @@ internal partial class Module1
 	internal unsafe static boost.exception_detail.ly* AssignErrorInfoHolder(boost.exception_detail.ly* a, boost.exception_detail.ly* x)
 	{
 		SetErrorInfoContainer(a, (boost.exception_detail.error_info_container*)(void*)(*(long*)x));
-		boost.exception_detail.ly* result = a;
-		return result;
+		return a;
 	}
 
 	internal unsafe static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.ly* a)
 	{
-		boost.exception_detail.error_info_container* result = (boost.exception_detail.error_info_container*)(void*)(*(long*)a);
-		return result;
+		return (boost.exception_detail.error_info_container*)(void*)(*(long*)a);
 	}
 
 	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ly* a, boost.exception_detail.error_info_container* px)
@@ -378,14 +360,12 @@ internal partial class Module1
 	internal unsafe static IACFComponentFactory** GetAcfComponentFactoryPointer(ma* a)
 	{
 		iiu(a);
-		IACFComponentFactory** result = (IACFComponentFactory**)(void*)a;
-		return result;
+		return (IACFComponentFactory**)(void*)a;
 	}
 
 	internal unsafe static IACFComponentFactory* ReadAcfComponentFactory(ma* a)
 	{
-		IACFComponentFactory* result = (IACFComponentFactory*)(void*)(*(long*)a);
-		return result;
+		return (IACFComponentFactory*)(void*)(*(long*)a);
 	}
 
 	internal unsafe static mc* ResetAcfStringHolder(mc* a)
@@ -402,14 +382,12 @@ internal partial class Module1
 	internal unsafe static IACFString** GetAcfStringPointer(mc* a)
 	{
 		iiv(a);
-		IACFString** result = (IACFString**)(void*)a;
-		return result;
+		return (IACFString**)(void*)a;
 	}
 
 	internal unsafe static IACFString* ReadAcfString(mc* a)
 	{
-		IACFString* result = (IACFString*)(void*)(*(long*)a);
-		return result;
+		return (IACFString*)(void*)(*(long*)a);
 	}
 
 	internal unsafe static me* ResetAcfDefinitionHolder(me* a)
@@ -426,8 +404,7 @@ internal partial class Module1
 	internal unsafe static IACFDefinition** GetAcfDefinitionPointer(me* a)
 	{
 		iix(a);
-		IACFDefinition** result = (IACFDefinition**)(void*)a;
-		return result;
+		return (IACFDefinition**)(void*)a;
 	}
 
 	internal unsafe static mf* ResetAcfPluginHolder(mf* a)
@@ -444,8 +421,7 @@ internal partial class Module1
 	internal unsafe static IACFPluginDefinition** GetAcfPluginDefinitionPointer(mf* a)
 	{
 		iiy(a);
-		IACFPluginDefinition** result = (IACFPluginDefinition**)(void*)a;
-		return result;
+		return (IACFPluginDefinition**)(void*)a;
 	}
 
 	internal unsafe static mh* ResetAcfComponentHolder(mh* a)
@@ -462,8 +438,7 @@ internal partial class Module1
 	internal unsafe static IACFComponentDefinition** GetAcfComponentDefinitionPointer(mh* a)
 	{
 		iiz(a);
-		IACFComponentDefinition** result = (IACFComponentDefinition**)(void*)a;
-		return result;
+		return (IACFComponentDefinition**)(void*)a;
 	}
 
 	internal unsafe static mj* ResetAcfSingletonHolder(mj* a)
@@ -480,8 +455,7 @@ internal partial class Module1
 	internal unsafe static IACFSingletonManager** GetAcfSingletonManagerPointer(mj* a)
 	{
 		ija(a);
-		IACFSingletonManager** result = (IACFSingletonManager**)(void*)a;
-		return result;
+		return (IACFSingletonManager**)(void*)a;
 	}
 
 	internal unsafe static ml* ResetAcfClassFactoryHolder(ml* a)
@@ -498,14 +472,12 @@ internal partial class Module1
 	internal unsafe static IACFClassFactory** GetAcfClassFactoryPointer(ml* a)
 	{
 		ijb(a);
-		IACFClassFactory** result = (IACFClassFactory**)(void*)a;
-		return result;
+		return (IACFClassFactory**)(void*)a;
 	}
 
 	internal unsafe static IACFClassFactory* ReadAcfClassFactory(ml* a)
 	{
-		IACFClassFactory* result = (IACFClassFactory*)(void*)(*(long*)a);
-		return result;
+		return (IACFClassFactory*)(void*)(*(long*)a);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -518,8 +490,7 @@ internal partial class Module1
 
 	internal unsafe static __acfStringLiteralRef** PassThroughStringLiteralRef(__acfStringLiteralRef** _Arg)
 	{
-		__acfStringLiteralRef** result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal static void InitFieldCsi()
@@ -680,14 +651,12 @@ internal partial class Module1
 	internal unsafe static od* CopyBinColumnIterator(oc* a, od* b)
 	{
 		InitBinColumnIterator(b, (BinColumnData_t*)(void*)(*(long*)a), (_Container_base0*)a);
-		od* result = b;
-		return result;
+		return b;
 	}
 
 	internal unsafe static BinColumnData_t* GetBinColumnDataPointer(od* a)
 	{
-		BinColumnData_t* result = CopyBinColumnValue(ReadBinColumnIteratorPointer(a));
-		return result;
+		return CopyBinColumnValue(ReadBinColumnIteratorPointer(a));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -715,8 +684,7 @@ internal partial class Module1
 
 	internal unsafe static of* PassThroughBinAllocator(of* a)
 	{
-		of* result = a;
-		return result;
+		return a;
 	}
 
 	internal unsafe static og* InitBinColumnAllocator(og* a, of* A_0)
@@ -728,8 +696,7 @@ internal partial class Module1
 	internal unsafe static oh* CopyBinColumnAllocator(og* a, oh* b)
 	{
 		ReleaseBinColumnVector(b);
-		oh* result = b;
-		return result;
+		return b;
 	}
 
 	internal unsafe static od* InitBinColumnIterator(od* a, BinColumnData_t* _Parg, _Container_base0* _Pvector)
@@ -740,15 +707,13 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* ReadBinColumnIteratorPointer(od* a)
 	{
-		BinColumnData_t* result = ReadBinIteratorPointer((oe*)a);
-		return result;
+		return ReadBinIteratorPointer((oe*)a);
 	}
 
 	internal unsafe static od* AdvanceBinColumnIterator(od* a)
 	{
 		AdvanceBinIterator((oe*)a);
-		od* result = a;
-		return result;
+		return a;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -761,8 +726,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* CopyBinColumnValue(BinColumnData_t* _Val)
 	{
-		BinColumnData_t* result = PassThroughBinValue(_Val);
-		return result;
+		return PassThroughBinValue(_Val);
 	}
 
 	internal unsafe static ulong ComputeBinGrowth(oc* a, ulong _Count)
@@ -783,8 +747,7 @@ internal partial class Module1
 			num = _Count;
 		}
 
-		ulong result = num;
-		return result;
+		return num;
 	}
 
 	internal unsafe static oh* ReleaseBinColumnVector(oh* a)
@@ -807,15 +770,13 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* ReadBinIteratorPointer(oe* a)
 	{
-		BinColumnData_t* result = (BinColumnData_t*)(void*)(*(ulong*)a);
-		return result;
+		return (BinColumnData_t*)(void*)(*(ulong*)a);
 	}
 
 	internal unsafe static oe* AdvanceBinIterator(oe* a)
 	{
 		*(long*)a = *(long*)a + 32L;
-		oe* result = a;
-		return result;
+		return a;
 	}
 
 	internal unsafe static void ValidateBinIteratorPair(oe* a, oe* A_0)
@@ -824,37 +785,32 @@ internal partial class Module1
 
 	internal unsafe static void FreeBinColumnStorage(of* a, BinColumnData_t* _Ptr, ulong __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static BinColumnData_t* AllocateBinColumns(oh* a, ulong _Count)
 	{
-		BinColumnData_t* result = AllocateBinColumnStorage((of*)a, _Count);
-		return result;
+		return AllocateBinColumnStorage((of*)a, _Count);
 	}
 
 	internal unsafe static ulong GetBinColumnMaxSize(oh* a)
 	{
-		ulong result = GetBinAllocatorMaxSize((of*)a);
-		return result;
+		return GetBinAllocatorMaxSize((of*)a);
 	}
 
 	internal unsafe static BinColumnData_t* AllocateBinColumnStorage(of* a, ulong _Count)
 	{
-		BinColumnData_t* result = AllocateBinColumnArray(_Count, null);
-		return result;
+		return AllocateBinColumnArray(_Count, null);
 	}
 
 	internal unsafe static ulong GetBinAllocatorMaxSize(of* _Al)
 	{
-		ulong result = ComputeBinAllocatorMax(_Al);
-		return result;
+		return ComputeBinAllocatorMax(_Al);
 	}
 
 	internal unsafe static ulong ComputeBinAllocatorMax(of* a)
 	{
-		ulong result = 576460752303423487uL;
-		return result;
+		return 576460752303423487uL;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
@@ -884,14 +840,12 @@ internal partial class Module1
 	internal unsafe static IACFParametersXML** GetAcfParametersXmlPointer(op* a)
 	{
 		iwf(a);
-		IACFParametersXML** result = (IACFParametersXML**)(void*)a;
-		return result;
+		return (IACFParametersXML**)(void*)a;
 	}
 
 	internal unsafe static IACFParametersXML* ReadAcfParametersXml(op* a)
 	{
-		IACFParametersXML* result = (IACFParametersXML*)(void*)(*(long*)a);
-		return result;
+		return (IACFParametersXML*)(void*)(*(long*)a);
 	}
 
 	internal unsafe static oq* ResetMediaContainerHolder(oq* a)
@@ -908,8 +862,7 @@ internal partial class Module1
 	internal unsafe static IMediaContainer** GetMediaContainerPointer(oq* a)
 	{
 		iwg(a);
-		IMediaContainer** result = (IMediaContainer**)(void*)a;
-		return result;
+		return (IMediaContainer**)(void*)a;
 	}
 
 	internal unsafe static ou* ResetSampleMappingHolder(ou* a)
@@ -926,14 +879,12 @@ internal partial class Module1
 	internal unsafe static ISampleMapping** GetSampleMappingPointer(ou* a)
 	{
 		iwh(a);
-		ISampleMapping** result = (ISampleMapping**)(void*)a;
-		return result;
+		return (ISampleMapping**)(void*)a;
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinColumnValue(BinColumnData_t* _Val)
 	{
-		BinColumnData_t* result = _Val;
-		return result;
+		return _Val;
 	}
 
 	internal unsafe static void ConstructBinColumnsCopy(oh* a, BinColumnData_t* _Ptr, BinColumnData_t* b)
@@ -954,8 +905,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* PassThroughBinValue(BinColumnData_t* _Val)
 	{
-		BinColumnData_t* result = _Val;
-		return result;
+		return _Val;
 	}
 
 	internal unsafe static BinColumnData_t* AllocateBinColumnArray(ulong _Count, BinColumnData_t* __unnamed001)
@@ -973,14 +923,12 @@ internal partial class Module1
 			}
 		}
 
-		BinColumnData_t* result = (BinColumnData_t*)destination;
-		return result;
+		return (BinColumnData_t*)destination;
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinArg(BinColumnData_t* _Arg)
 	{
-		BinColumnData_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal unsafe static void ConstructBinColumnCopy(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
@@ -990,8 +938,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* PassThroughBinSource(BinColumnData_t* _Arg)
 	{
-		BinColumnData_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal unsafe static void ConstructBinColumnMove(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
@@ -1001,9 +948,7 @@ internal partial class Module1
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag MakeBinIteratorTag(BinColumnData_t* A_0, BinColumnData_t* A_1)
 	{
-		_Nonscalar_ptr_iterator_tag tag;
-		tag = default(_Nonscalar_ptr_iterator_tag);
-		return tag;
+		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void DestroyBinColumnAt(oh* a, BinColumnData_t* _Ptr)
@@ -1013,23 +958,19 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* PassThroughBinSourceValue(BinColumnData_t* _Src)
 	{
-		BinColumnData_t* result = _Src;
-		return result;
+		return _Src;
 	}
 
 	internal unsafe static BinColumnData_t* CopyBinColumnRange(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, oh* _Al)
 	{
-		BinColumnData_t* result;
 		_Nonscalar_ptr_iterator_tag comparand = MakeBinIteratorTag(_First, _Dest);
-		result = iww(_First, _Last, _Dest, _Al, ZeroBinPointer(_First), comparand);
-		return result;
+		return iww(_First, _Last, _Dest, _Al, ZeroBinPointer(_First), comparand);
 	}
 
 	internal unsafe static BinColumnData_t** AssignBinColumnPointer(BinColumnData_t** _Dest, BinColumnData_t* _Src)
 	{
 		*(long*)_Dest = (long)(ulong)_Src;
-		BinColumnData_t** result = _Dest;
-		return result;
+		return _Dest;
 	}
 
 	internal unsafe static void DestroyBinColumnStorage(of* _Al, BinColumnData_t* _Ptr)
@@ -1039,8 +980,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* ZeroBinPointer(BinColumnData_t* A_0)
 	{
-		BinColumnData_t* result = null;
-		return result;
+		return null;
 	}
 
 	internal unsafe static void NoOpDestroyBinColumn(of* a, BinColumnData_t* _Ptr)
@@ -1054,8 +994,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t* PassThroughBinItem(BinColumnData_t* _Arg)
 	{
-		BinColumnData_t* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	internal unsafe static void ConstructBinColumnItem(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
@@ -1065,8 +1004,7 @@ internal partial class Module1
 
 	internal unsafe static int GetFileStatus(sbyte* _Filename, stat* _Stat)
 	{
-		int result = _stat64i32(_Filename, (_stat64i32*)(void*)_Stat);
-		return result;
+		return _stat64i32(_Filename, (_stat64i32*)(void*)_Stat);
 	}
 
 	internal unsafe static void InitFieldDgb()
@@ -1260,8 +1198,7 @@ internal partial class Module1
 	internal unsafe static IACFConsole** GetAcfConsolePointer(nh* a)
 	{
 		iwe(a);
-		IACFConsole** result = (IACFConsole**)(void*)a;
-		return result;
+		return (IACFConsole**)(void*)a;
 	}
 
 	internal unsafe static ps* ResetAafFileHolder(ps* a)
@@ -1278,20 +1215,17 @@ internal partial class Module1
 	internal unsafe static IAAFFile** GetAafFilePointer(ps* a)
 	{
 		jcf(a);
-		IAAFFile** result = (IAAFFile**)(void*)a;
-		return result;
+		return (IAAFFile**)(void*)a;
 	}
 
 	internal unsafe static IAAFFile* ReadAafFile(ps* a)
 	{
-		IAAFFile* result = (IAAFFile*)(void*)(*(long*)a);
-		return result;
+		return (IAAFFile*)(void*)(*(long*)a);
 	}
 
 	internal unsafe static int GetFileStatusCopy(sbyte* _Filename, stat* _Stat)
 	{
-		int result = _stat64i32(_Filename, (_stat64i32*)(void*)_Stat);
-		return result;
+		return _stat64i32(_Filename, (_stat64i32*)(void*)_Stat);
 	}
 
 	internal unsafe static void InitFieldDrg()
@@ -1451,8 +1385,7 @@ internal partial class Module1
 
 	internal unsafe static ARRIRAW** GetArriRawPointerAt(py* a, ulong _Pos)
 	{
-		ARRIRAW** result = (ARRIRAW**)(void*)(*(long*)a + (long)(_Pos * 8));
-		return result;
+		return (ARRIRAW**)(void*)(*(long*)a + (long)(_Pos * 8));
 	}
 
 	internal unsafe static void ReleaseAmaStringStorage(pz* a)
@@ -1462,8 +1395,7 @@ internal partial class Module1
 
 	internal unsafe static AMAString* GetAmaStringPointerAt(pz* a, ulong _Pos)
 	{
-		AMAString* result = (AMAString*)(void*)(*(long*)a + (long)(_Pos * 24));
-		return result;
+		return (AMAString*)(void*)(*(long*)a + (long)(_Pos * 24));
 	}
 
 	internal unsafe static void ReserveArriRawPointers(py* a, ulong _Count)
@@ -1484,8 +1416,7 @@ internal partial class Module1
 
 	internal unsafe static qa* PassThroughArriRawAllocator(qa* a)
 	{
-		qa* result = a;
-		return result;
+		return a;
 	}
 
 	internal unsafe static qb* InitArriRawVectorAllocator(qb* a, qa* A_0)
@@ -1497,8 +1428,7 @@ internal partial class Module1
 	internal unsafe static qc* CopyArriRawVectorAllocator(qb* a, qc* b)
 	{
 		ReleaseArriRawVectorAllocator(b);
-		qc* result = b;
-		return result;
+		return b;
 	}
 
 	internal unsafe static void ReserveAmaStrings(pz* a, ulong _Count)
@@ -1519,8 +1449,7 @@ internal partial class Module1
 
 	internal unsafe static qd* PassThroughAmaAllocator(qd* a)
 	{
-		qd* result = a;
-		return result;
+		return a;
 	}
 
 	internal unsafe static qe* InitAmaStringVectorAllocator(qe* a, qd* A_0)
@@ -1532,8 +1461,7 @@ internal partial class Module1
 	internal unsafe static qf* CopyAmaStringVectorAllocator(qe* a, qf* b)
 	{
 		ReleaseAmaStringVectorAllocator(b);
-		qf* result = b;
-		return result;
+		return b;
 	}
 
 	internal unsafe static ulong ComputeArriRawGrowth(py* a, ulong _Count)
@@ -1554,8 +1482,7 @@ internal partial class Module1
 			num = _Count;
 		}
 
-		ulong result = num;
-		return result;
+		return num;
 	}
 
 	internal unsafe static qc* ReleaseArriRawVectorAllocator(qc* a)
@@ -1587,8 +1514,7 @@ internal partial class Module1
 			num = _Count;
 		}
 
-		ulong result = num;
-		return result;
+		return num;
 	}
 
 	internal unsafe static qf* ReleaseAmaStringVectorAllocator(qf* a)
@@ -1604,29 +1530,26 @@ internal partial class Module1
 
 	internal unsafe static void FreeArriRawStorage(qa* a, ARRIRAW** _Ptr, ulong __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static ARRIRAW** AllocateArriRawPointers(qc* a, ulong _Count)
 	{
-		ARRIRAW** result = AllocateArriRawPointers((qa*)a, _Count);
-		return result;
+		return AllocateArriRawPointers((qa*)a, _Count);
 	}
 
 	internal unsafe static ulong GetArriRawMaxSize(qc* a)
 	{
-		ulong result = MaxSizeOfQa((qa*)a);
-		return result;
+		return MaxSizeOfQa((qa*)a);
 	}
 
 	internal unsafe static void FreeAmaStringStorage(qd* a, AMAString* _Ptr, ulong __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static AMAString* AllocateAmaStrings(qf* a, ulong _Count)
 	{
-		AMAString* result = AllocateAmaStrings((qd*)a, _Count);
-		return result;
+		return AllocateAmaStrings((qd*)a, _Count);
 	}
 }

@@ -123,9 +123,7 @@ internal partial class Module1
 
 	internal unsafe static boost.io.detail.ElementPointer* CopyRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest)
 	{
-		boost.io.detail.ElementPointer* result;
-		result = mas(_First, _Last, _Dest, GetBufferIteratorTag(_First, _Dest));
-		return result;
+		return mas(_First, _Last, _Dest, GetBufferIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static uint* ForwardUintPointer(uint* _Val)
@@ -135,9 +133,7 @@ internal partial class Module1
 
 	internal unsafe static uint* CopyUintRange(uint* _First, uint* _Last, uint* _Dest)
 	{
-		uint* result;
-		result = mau(_First, _Last, _Dest, GetUintIteratorTag(_First, _Dest));
-		return result;
+		return mau(_First, _Last, _Dest, GetUintIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static void IgnoreCharPointer(std.OutputStream* os, sbyte** x)
@@ -189,9 +185,7 @@ internal partial class Module1
 
 	internal unsafe static boost.io.detail.ElementPointer* UninitializedCopyRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std.BufferAllocator* _Al)
 	{
-		boost.io.detail.ElementPointer* result;
-		result = mde(_First, _Last, _Dest, _Al, NullBufferPointer(_First), GetBufferIteratorTag(_First, _Dest));
-		return result;
+		return mde(_First, _Last, _Dest, _Al, NullBufferPointer(_First), GetBufferIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static boost.io.detail.ElementPointer** AssignPointer(boost.io.detail.ElementPointer** _Dest, boost.io.detail.ElementPointer* _Src)
@@ -205,9 +199,9 @@ internal partial class Module1
 		lux(self);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)self);
+			delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	internal unsafe static void ResetOptionalValue(boost.OptionalHolder* self)
@@ -371,9 +365,7 @@ internal partial class Module1
 
 	internal unsafe static uint* CopyUintWithAllocator(uint* _First, uint* _Last, uint* _Dest, std.UintAllocator* _Al)
 	{
-		uint* result;
-		result = mdp(_First, _Last, _Dest, _Al, NullUintPointer(_First), GetUintIteratorTag(_First, _Dest));
-		return result;
+		return mdp(_First, _Last, _Dest, _Al, NullUintPointer(_First), GetUintIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static uint** AssignUintPointer(uint** _Dest, uint* _Src)
@@ -486,9 +478,9 @@ internal partial class Module1
 		FinalizeString(self);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)self);
+			delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	internal unsafe static void FinalizeString(GT_String* self)
@@ -635,7 +627,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateStringBlock(std.StringAllocator* self, GT_String** _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static GT_String** AllocateStrings(std.StringVectorHolder* self, ulong _Count)
@@ -757,9 +749,7 @@ internal partial class Module1
 
 	internal unsafe static GT_String** CopyStringsWithAllocator(GT_String** _First, GT_String** _Last, GT_String** _Dest, std.StringVectorHolder* _Al)
 	{
-		GT_String** result;
-		result = mhw(_First, _Last, _Dest, _Al, NullStringPointer(_First), MakeStringIteratorTag(_First, _Dest));
-		return result;
+		return mhw(_First, _Last, _Dest, _Al, NullStringPointer(_First), MakeStringIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static GT_String*** AssignStringPointer(GT_String*** _Dest, GT_String** _Src)
@@ -821,9 +811,7 @@ internal partial class Module1
 
 	internal unsafe static GT_String** CopyStrings(GT_String** _First, GT_String** _Last, GT_String** _Dest)
 	{
-		GT_String** result;
-		result = mil(_First, _Last, _Dest, MakeStringIteratorTag(_First, _Dest));
-		return result;
+		return mil(_First, _Last, _Dest, MakeStringIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static GTARRIRAW.TimeCode* GetTimeCodePointer(GTARRIRAW.TimeCode* self)

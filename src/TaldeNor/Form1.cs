@@ -32,31 +32,31 @@ namespace TaldeNor
             {
                 this.enableLicenseControls = false;
                 this.InitializeComponent();
-                // The 8 must match GT_AppDelegate's declared Size of 8; change both together.
-                GT_AppDelegate* allocated = (GT_AppDelegate*)Module1.@new(8);
+                GT_AppDelegate* allocated = (GT_AppDelegate*)Module1.@new((ulong)sizeof(GT_AppDelegate));
                 GT_AppDelegate* created;
-                // Set true once bra returns, or when allocation gave null. If bra throws, it stays
-                // false and the finally frees the raw block, which would otherwise leak.
-                bool defaultDtor = false;
+                // Set true once ConstructAppDelegate returns, or when allocation gave null. If
+                // ConstructAppDelegate throws, it stays false and the finally frees the raw block,
+                // which would otherwise leak.
+                bool blockHandedOn = false;
                 try
                 {
                     if (allocated != null)
                     {
-                        created = Module1.bra(allocated, null);
-                        defaultDtor = true;
+                        created = Module1.ConstructAppDelegate(allocated, null);
+                        blockHandedOn = true;
                     }
                     else
                     {
                         // A null allocation leaves appDelegate null, which ReleaseResources skips.
                         created = null;
-                        defaultDtor = true;
+                        blockHandedOn = true;
                     }
                 }
                 finally
                 {
-                    if (!defaultDtor)
+                    if (!blockHandedOn)
                     {
-                        Module1.delete((void*)allocated);
+                        Module1.delete(allocated);
                     }
                 }
                 appDelegate = created;
@@ -230,23 +230,20 @@ namespace TaldeNor
         }
         
         /// <summary>
-        /// The pointer goes to bqs before its memory is freed; delete must come second.
+        /// The pointer goes to DestroyAppDelegate before its memory is freed; delete must come second.
         /// </summary>
         private unsafe void ReleaseResources()
         {
-            GT_AppDelegate* appDelegate;
-            GT_AppDelegate* pAppD = this.appDelegate;
-            if (pAppD != null)
+            GT_AppDelegate* appDelegate = this.appDelegate;
+            if (appDelegate != null)
             {
-                appDelegate = pAppD;
-                Module1.bqs(appDelegate);
-                Module1.delete((void*)appDelegate);
+                Module1.DestroyAppDelegate(appDelegate);
+                Module1.delete(appDelegate);
                 this.appDelegate = null;
             }
-            IContainer container = this.components;
-            if (container != null)
+            if (this.components != null)
             {
-                container.Dispose();
+                this.components.Dispose();
             }
         }
 
@@ -256,11 +253,11 @@ namespace TaldeNor
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // True runs the managed release first. The finally still disposes the base when that
             // release throws.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
