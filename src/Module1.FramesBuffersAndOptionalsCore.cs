@@ -150,7 +150,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathHasContent(boost.filesystem.path* path) {
         ushort* s = nlt((std.bp*)path);
-        ulong n = hnk((std.WideString*)path);
+        ulong n = GetWideStringSize((std.WideString*)path);
         if (n > 2ul && (s[0] == '/' || s[0] == '\\') && (s[1] == '/' || s[1] == '\\') && s[2] != '/' && s[2] != '\\') {
             return true;
         }
@@ -164,7 +164,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathIsValid(boost.filesystem.path* path) {
         ushort* s = nlt((std.bp*)path);
-        ulong n = hnk((std.WideString*)path);
+        ulong n = GetWideStringSize((std.WideString*)path);
         if (n > 2ul && s[1] == ':' && (s[2] == '/' || s[2] == '\\')) {
             return true;
         }
@@ -253,9 +253,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.WideString* AppendPathRange(std.WideString* str, std.WideString* _Right, ulong _Roff, ulong _Count) {
-        ulong size = hnk(str);
-        if (hnk(_Right) - _Roff < _Count) {
-            _Count = hnk(_Right) - _Roff;
+        ulong size = GetWideStringSize(str);
+        if (GetWideStringSize(_Right) - _Roff < _Count) {
+            _Count = GetWideStringSize(_Right) - _Roff;
         }
         ulong newSize = size + _Count;
         ushort* source = nlt((std.bp*)_Right) + _Roff;
@@ -460,7 +460,7 @@ internal partial class Module1 {
         ulong size = WordSize(holder);
         if (first != null) {
             DestroyUintRange(first, last, allocator);
-            ReleaseUintBuffer(allocator, first, lzt(holder));
+            ReleaseUintBuffer(allocator, first, WordCapacity(holder));
         }
         *(uint**)((byte*)holder + 16) = words + _Count;
         *(uint**)((byte*)holder + 8) = words + size;

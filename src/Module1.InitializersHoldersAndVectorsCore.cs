@@ -66,7 +66,7 @@ internal partial class Module1
 	internal unsafe static WideString* hni(WideString* a, WideString* _Right)
 	{
 		hni(a);
-		return hyk(a, nlt((bp*)_Right), hnk(_Right));
+		return hyk(a, nlt((bp*)_Right), GetWideStringSize(_Right));
 	}
 
 	internal unsafe static void hnj(WideString* a)
@@ -80,7 +80,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool ihb(WideString* a)
 	{
-		return hnk(a) == 0uL;
+		return GetWideStringSize(a) == 0uL;
 	}
 
 	internal unsafe static WideString* hyk(WideString* a, ushort* _Ptr, ulong _Count)

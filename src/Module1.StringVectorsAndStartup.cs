@@ -24,7 +24,7 @@ internal partial class Module1
 
 	internal unsafe static ulong CalculateGrowth(std.CapacityHolder* self, ulong _Count)
 	{
-		ulong capacity = lzt(self);
+		ulong capacity = WordCapacity(self);
 		long grown;
 		if (WordMaxSize(self) - capacity / 2uL < capacity)
 		{
@@ -68,7 +68,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsMaskedChar(std.CtypeFacet* fac, sbyte c)
 	{
-		return mpc(fac, 4u, c);
+		return IsCharInMask(fac, 4u, c);
 	}
 
 	internal unsafe static sbyte NarrowOrDefault(std.CtypeFacet* fac, sbyte c, sbyte deflt)
@@ -118,12 +118,12 @@ internal partial class Module1
 
 	internal unsafe static void FillRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Val)
 	{
-		mbp(ForwardSourcePointer(_First), ForwardSourcePointer(_Last), _Val);
+		FillElementRangeCore(ForwardSourcePointer(_First), ForwardSourcePointer(_Last), _Val);
 	}
 
 	internal unsafe static boost.io.detail.ElementPointer* CopyRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest)
 	{
-		return mas(_First, _Last, _Dest, GetBufferIteratorTag(_First, _Dest));
+		return CopyElementRangeCore(_First, _Last, _Dest, GetBufferIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static uint* ForwardUintPointer(uint* _Val)
@@ -133,7 +133,7 @@ internal partial class Module1
 
 	internal unsafe static uint* CopyUintRange(uint* _First, uint* _Last, uint* _Dest)
 	{
-		return mau(_First, _Last, _Dest, GetUintIteratorTag(_First, _Dest));
+		return CopyUintRangeCore(_First, _Last, _Dest, GetUintIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static void IgnoreCharPointer(std.OutputStream* os, sbyte** x)
@@ -142,7 +142,7 @@ internal partial class Module1
 
 	internal unsafe static void WriteCharString(std.OutputStream* os, sbyte** x)
 	{
-		hbp(os, *(long*)x);
+		WriteCString(os, *(long*)x);
 	}
 
 	internal unsafe static std.locale* GetOptionLocale(boost.OptionalHolder* opt)
@@ -185,7 +185,7 @@ internal partial class Module1
 
 	internal unsafe static boost.io.detail.ElementPointer* UninitializedCopyRange(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std.BufferAllocator* _Al)
 	{
-		return mde(_First, _Last, _Dest, _Al, NullBufferPointer(_First), GetBufferIteratorTag(_First, _Dest));
+		return UninitializedCopyElementRangeCore(_First, _Last, _Dest, _Al, NullBufferPointer(_First), GetBufferIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static boost.io.detail.ElementPointer** AssignPointer(boost.io.detail.ElementPointer** _Dest, boost.io.detail.ElementPointer* _Src)
@@ -196,7 +196,7 @@ internal partial class Module1
 
 	internal unsafe static void* DestroyBuffer(boost.io.detail.ElementPointer* self, uint flags)
 	{
-		lux(self);
+		DestroyElement(self);
 		if ((flags & 1) != 0)
 		{
 			delete(self);
@@ -206,7 +206,7 @@ internal partial class Module1
 
 	internal unsafe static void ResetOptionalValue(boost.OptionalHolder* self)
 	{
-		mcc((boost.OptionalBase*)self);
+		ReleaseSharedPointer((boost.OptionalBase*)self);
 	}
 
 	internal unsafe static boost.OptionalHolder* AssignOptional(boost.OptionalHolder* self, boost.OptionalHolder* rhs)
@@ -256,7 +256,7 @@ internal partial class Module1
 
 	internal unsafe static std.BufferBase* ClearBufferBase(std.BufferBase* self)
 	{
-		mcs(self);
+		ResetUlCore(self);
 		return self;
 	}
 
@@ -267,7 +267,7 @@ internal partial class Module1
 
 	internal unsafe static void SetOptionalLocale(boost.optional_detail.OptionalLocale* self, std.locale* val, [In] boost.mpl.BoolTag tag)
 	{
-		lqc(GetOptionalLocale2(self), val);
+		AssignLocale(GetOptionalLocale2(self), val);
 	}
 
 	internal unsafe static boost.io.uv* ReadValuePointer(boost.OptionalBase* self)
@@ -296,7 +296,7 @@ internal partial class Module1
 		if (w <= 0 || (ulong)w <= size)
 		{
 			ulong prefixLength = ((prefix_space != 0) ? 1u : 0u);
-			ljm(res, size + prefixLength);
+			ReserveString(res, size + prefixLength);
 			if (prefix_space != 0)
 			{
 				hds(res, 1uL, prefix_space);
@@ -311,7 +311,7 @@ internal partial class Module1
 		long padding = w - (long)size - (long)spaceLength;
 		long trailingPadding = 0L;
 		long leadingPadding = 0L;
-		ljm(res, (ulong)w);
+		ReserveString(res, (ulong)w);
 		if (center)
 		{
 			trailingPadding = padding / 2;
@@ -350,7 +350,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructAt(std.Allocator* _Al, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
 	{
-		mdk(_Al, _Ptr, ForwardElementPointer(value));
+		CopyConstructElement(_Al, _Ptr, ForwardElementPointer(value));
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag MakeIteratorTag(std.StreamBuffer* first, std.StreamBuffer* second)
@@ -365,7 +365,7 @@ internal partial class Module1
 
 	internal unsafe static uint* CopyUintWithAllocator(uint* _First, uint* _Last, uint* _Dest, std.UintAllocator* _Al)
 	{
-		return mdp(_First, _Last, _Dest, _Al, NullUintPointer(_First), GetUintIteratorTag(_First, _Dest));
+		return CopyUintWithAllocatorCore(_First, _Last, _Dest, _Al, NullUintPointer(_First), GetUintIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static uint** AssignUintPointer(uint** _Dest, uint* _Src)
@@ -376,7 +376,7 @@ internal partial class Module1
 
 	internal unsafe static boost.OptionalHolder* DestroyOptionalAt(boost.OptionalHolder* self, boost.io.uv** value, boost.io.uq.No_Op* op)
 	{
-		mdq((boost.OptionalBase*)self, *value, *op);
+		ConstructNonOwningSharedPointer((boost.OptionalBase*)self, *value, *op);
 		return self;
 	}
 
@@ -394,7 +394,7 @@ internal partial class Module1
 
 	internal unsafe static std.BufferBase* ReleaseBufferBase(std.BufferBase* self)
 	{
-		mcs(self);
+		ResetUlCore(self);
 		return self;
 	}
 
@@ -410,7 +410,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructViaAllocator(std.Allocator* _Al, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
 	{
-		mdk(_Al, _Ptr, ForwardArgPointer(value));
+		CopyConstructElement(_Al, _Ptr, ForwardArgPointer(value));
 	}
 
 	internal unsafe static void ReleaseSharedCount(boost.detail.vu* self)
@@ -490,12 +490,12 @@ internal partial class Module1
 
 	internal unsafe static ulong FindStringOffset(std.WideString* self, std.WideString* _Right, ulong _Off)
 	{
-		return mfd(self, nlt((std.bp*)_Right), _Off, hnk(_Right));
+		return FindWideSubstring(self, nlt((std.bp*)_Right), _Off, GetWideStringSize(_Right));
 	}
 
 	internal unsafe static void ClearStringVector(std.StringVector* self)
 	{
-		mft(self);
+		ClearStringVectorCore(self);
 	}
 
 	internal unsafe static std.StringVectorBase* CopyStringVector(std.StringVector* self, std.StringVectorBase* result)
@@ -528,13 +528,13 @@ internal partial class Module1
 
 	internal unsafe static void ReserveCapacity(std.StringVector* self, ulong _Count)
 	{
-		if (mgc(self) < _Count)
+		if (StringVectorUnusedCapacity(self) < _Count)
 		{
-			if (mgd(self) - mfi(self) < _Count)
+			if (StringVectorMaxSize(self) - StringVectorSize(self) < _Count)
 			{
-				mgg(self);
+				ThrowStringVectorTooLong(self);
 			}
-			mgf(self, GetNewCapacity(self, mfi(self) + _Count));
+			ReallocateStrings(self, GetNewCapacity(self, StringVectorSize(self) + _Count));
 		}
 	}
 
@@ -549,7 +549,7 @@ internal partial class Module1
 
 	internal unsafe static std.wd* DestroyAllocator(std.wd* self, std.StringAllocator* allocator)
 	{
-		mgj((std.wf*)self);
+		InitializeStringVectorCore((std.wf*)self);
 		return self;
 	}
 
@@ -585,9 +585,9 @@ internal partial class Module1
 
 	internal unsafe static ulong GetNewCapacity(std.StringVector* self, ulong _Count)
 	{
-		ulong capacity = mgm(self);
+		ulong capacity = StringVectorCapacity(self);
 		long grown;
-		if (mgd(self) - capacity / 2uL < capacity)
+		if (StringVectorMaxSize(self) - capacity / 2uL < capacity)
 		{
 			grown = 0L;
 		}
@@ -749,7 +749,7 @@ internal partial class Module1
 
 	internal unsafe static GT_String** CopyStringsWithAllocator(GT_String** _First, GT_String** _Last, GT_String** _Dest, std.StringVectorHolder* _Al)
 	{
-		return mhw(_First, _Last, _Dest, _Al, NullStringPointer(_First), MakeStringIteratorTag(_First, _Dest));
+		return CopyStringsWithAllocatorCore(_First, _Last, _Dest, _Al, NullStringPointer(_First), MakeStringIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static GT_String*** AssignStringPointer(GT_String*** _Dest, GT_String** _Src)
@@ -765,12 +765,12 @@ internal partial class Module1
 
 	internal unsafe static void SortStrings(GT_String** _First, GT_String** _Last, std.lu _Pred)
 	{
-		mid(ForwardStringSource(_First), ForwardStringSource(_Last), _Pred);
+		SortStringHeap(ForwardStringSource(_First), ForwardStringSource(_Last), _Pred);
 	}
 
 	internal unsafe static void SortStringsWithPredicate(GT_String** _First, GT_String** _Last, std.lu _Pred)
 	{
-		mie(_First, _Last, _Pred, NullStringPointer(_First));
+		InsertionSortStrings(_First, _Last, _Pred, NullStringPointer(_First));
 	}
 
 	internal unsafe static GT_String** NullStringPointer(GT_String** pointer)
@@ -786,7 +786,7 @@ internal partial class Module1
 
 	internal unsafe static void SwapStrings(GT_String** _Left, GT_String** _Right)
 	{
-		mig(_Left, _Right);
+		SwapStringsCore(_Left, _Right);
 	}
 
 	internal unsafe static long* NullLongPointer(GT_String** pointer)
@@ -806,12 +806,12 @@ internal partial class Module1
 
 	internal unsafe static void SortStringRange(GT_String** _First, GT_String** _Last, std.lu _Pred)
 	{
-		min(ForwardStringSource(_First), ForwardStringSource(_Last), _Pred, NullStringPointer(_First));
+		PopStringHeap(ForwardStringSource(_First), ForwardStringSource(_Last), _Pred, NullStringPointer(_First));
 	}
 
 	internal unsafe static GT_String** CopyStrings(GT_String** _First, GT_String** _Last, GT_String** _Dest)
 	{
-		return mil(_First, _Last, _Dest, MakeStringIteratorTag(_First, _Dest));
+		return CopyStringsCore(_First, _Last, _Dest, MakeStringIteratorTag(_First, _Dest));
 	}
 
 	internal unsafe static GTARRIRAW.TimeCode* GetTimeCodePointer(GTARRIRAW.TimeCode* self)
@@ -850,7 +850,7 @@ internal partial class Module1
 		bcdRate = 0u;
 		bcdRate = (uint)((int)bcdRate | (roundedRate / 10 << 4 & 0xF0));
 		bcdRate = (uint)((int)bcdRate | (roundedRate % 10 & 0xF));
-		timeCode = miw(bcdRate, framesPerSecond, enableDropFrame);
+		timeCode = AddDropFrameFlag(bcdRate, framesPerSecond, enableDropFrame);
 		return timeCode;
 	}
 
@@ -910,7 +910,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ShouldRunStartupCleanup()
 	{
-		return ((byte)(((mji() && !gui) || (mjj() && !gul && __native_startup_state == __enative_startup_state.__uninitialized)) ? 1 : 0)) != 0;
+		return ((byte)(((HasPerProcessData() && !gui) || (HasNativeData() && !gul && __native_startup_state == __enative_startup_state.__uninitialized)) ? 1 : 0)) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -957,15 +957,15 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void InitializeDefaultAppDomain(LanguageSupport* self)
 	{
-		mkl((NativeModuleHandle*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		mjm();
+		SetLoadErrorMessage((NativeModuleHandle*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		EnsureDefaultDomainInitialized();
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static void RegisterUnloadEvents(LanguageSupport* self)
 	{
-		mkl((NativeModuleHandle*)self, "The C++ module failed to load during registration for the unload events.\n");
+		SetLoadErrorMessage((NativeModuleHandle*)self, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterUnloadHandler(OnAppDomainUnload);
 	}
 
@@ -1001,7 +1001,7 @@ internal partial class Module1
 			RunAppExitCallback();
 			if (isLastUser)
 			{
-				mkd();
+				UninitializeDefaultDomain();
 			}
 		}
 	}
@@ -1017,7 +1017,7 @@ internal partial class Module1
 			RunAppExitCallback();
 			if (isLastUser)
 			{
-				mkd();
+				UninitializeDefaultDomain();
 			}
 		}
 		catch (Exception nestedException)
@@ -1029,14 +1029,14 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static LanguageSupport* ActivateLanguageSupport(LanguageSupport* self)
 	{
-		mkj((NativeModuleHandle*)self);
+		AllocateErrorMessageHandle((NativeModuleHandle*)self);
 		return self;
 	}
 
 	[SecurityCritical]
 	internal unsafe static void DeactivateLanguageSupport(LanguageSupport* self)
 	{
-		mkk((NativeModuleHandle*)self);
+		FreeErrorMessageHandle((NativeModuleHandle*)self);
 	}
 
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -1048,7 +1048,7 @@ internal partial class Module1
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			mkl((NativeModuleHandle*)self, "The C++ module failed to load.\n");
+			SetLoadErrorMessage((NativeModuleHandle*)self, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
@@ -1058,7 +1058,7 @@ internal partial class Module1
 				Interlocked.Increment(ref ThirdCounter);
 				condition = true;
 			}
-			mka(self);
+			InitializeModuleCore(self);
 		}
 		catch (Exception innerException)
 		{
@@ -1066,7 +1066,7 @@ internal partial class Module1
 			{
 				HandleUnloadFailure(self, innerException);
 			}
-			ThrowModuleLoadExceptionWithInner(mkm((NativeModuleHandle*)self), innerException);
+			ThrowModuleLoadExceptionWithInner(GetLoadErrorMessage((NativeModuleHandle*)self), innerException);
 		}
 	}
 }

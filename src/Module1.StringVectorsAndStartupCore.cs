@@ -25,36 +25,36 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal static __enative_startup_state __native_startup_state;
 
-	internal unsafe static ulong lzt(std.CapacityHolder* self)
+	internal unsafe static ulong WordCapacity(std.CapacityHolder* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 2);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpc(std.CtypeFacet* self, uint _Maskval, sbyte _Ch)
+	internal unsafe static bool IsCharInMask(std.CtypeFacet* self, uint _Maskval, sbyte _Ch)
 	{
 		return IsCharClass(self, (short)_Maskval, _Ch);
 	}
 
-	internal unsafe static uint* mau(uint* _First, uint* _Last, uint* _Dest, std._Scalar_ptr_iterator_tag tag)
+	internal unsafe static uint* CopyUintRangeCore(uint* _First, uint* _Last, uint* _Dest, std._Scalar_ptr_iterator_tag tag)
 	{
 		long count = _Last - _First;
 		memmove(_Dest, _First, (ulong)(count * 4));
 		return _Dest + count;
 	}
 
-	internal unsafe static uint* mdp(uint* _First, uint* _Last, uint* _Dest, std.UintAllocator* _Al, uint* hint, std._Scalar_ptr_iterator_tag tag)
+	internal unsafe static uint* CopyUintWithAllocatorCore(uint* _First, uint* _Last, uint* _Dest, std.UintAllocator* _Al, uint* hint, std._Scalar_ptr_iterator_tag tag)
 	{
-		return mau(_First, _Last, _Dest, tag);
+		return CopyUintRangeCore(_First, _Last, _Dest, tag);
 	}
 
-	internal unsafe static void mdq(boost.OptionalBase* self, boost.io.uv* p, boost.io.uq.No_Op d)
+	internal unsafe static void ConstructNonOwningSharedPointer(boost.OptionalBase* self, boost.io.uv* p, boost.io.uq.No_Op d)
 	{
 		*(boost.io.uv**)self = p;
 		*(long*)((byte*)self + 8) = 0L;
 	}
 
-	internal unsafe static void mbp(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Val)
+	internal unsafe static void FillElementRangeCore(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Val)
 	{
 		for (; _First != _Last; _First = (boost.io.detail.ElementPointer*)((byte*)_First + 136))
 		{
@@ -62,7 +62,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static boost.io.detail.ElementPointer* mas(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static boost.io.detail.ElementPointer* CopyElementRangeCore(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; _First = (boost.io.detail.ElementPointer*)((byte*)_First + 136), _Dest = (boost.io.detail.ElementPointer*)((byte*)_Dest + 136))
 		{
@@ -71,7 +71,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static boost.io.detail.ElementPointer* mde(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std.BufferAllocator* _Al, boost.io.detail.ElementPointer* hint, std._Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static boost.io.detail.ElementPointer* UninitializedCopyElementRangeCore(boost.io.detail.ElementPointer* _First, boost.io.detail.ElementPointer* _Last, boost.io.detail.ElementPointer* _Dest, std.BufferAllocator* _Al, boost.io.detail.ElementPointer* hint, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; _First = (boost.io.detail.ElementPointer*)((byte*)_First + 136), _Dest = (boost.io.detail.ElementPointer*)((byte*)_Dest + 136))
 		{
@@ -85,7 +85,7 @@ internal partial class Module1
 	/// stream state (width, precision, fill, flags, state, exception mask) at 72, an optional locale
 	/// at 104, then the truncation (long) at 120 and the padding scheme (uint) at 128.
 	/// </summary>
-	internal unsafe static void mdk(std.Allocator* self, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
+	internal unsafe static void CopyConstructElement(std.Allocator* self, boost.io.detail.ElementPointer* _Ptr, boost.io.detail.ElementPointer* value)
 	{
 		byte* item = (byte*)_Ptr;
 		byte* source = (byte*)value;
@@ -95,7 +95,7 @@ internal partial class Module1
 		ConstructOptionalBase((boost.optional_detail.OptionalLocale*)(item + 104), (boost.optional_detail.OptionalLocale*)(source + 104));
 	}
 
-	internal unsafe static void lux(boost.io.detail.ElementPointer* self)
+	internal unsafe static void DestroyElement(boost.io.detail.ElementPointer* self)
 	{
 		ResetOptionalIfEngaged((boost.optional_detail.OptionalLocale*)((byte*)self + 104));
 		DestroyNarrowString((std.NarrowString*)((byte*)self + 40));
@@ -136,24 +136,24 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.OutputStream* hbp(std.OutputStream* os, long _Val)
+	internal unsafe static std.OutputStream* WriteCString(std.OutputStream* os, long _Val)
 	{
 		sbyte* text = (sbyte*)_Val;
 		return WriteChars(os, text, (long)GetCStringSize(text));
 	}
 
-	internal unsafe static void mcc(boost.OptionalBase* self)
+	internal unsafe static void ReleaseSharedPointer(boost.OptionalBase* self)
 	{
 		ReleaseSharedCount((boost.detail.shared_count*)((byte*)self + 8));
 	}
 
-	internal unsafe static void mcs(std.BufferBase* self)
+	internal unsafe static void ResetUlCore(std.BufferBase* self)
 	{
 		*(long*)self = 0L;
 		*(long*)((byte*)self + 8) = 0L;
 	}
 
-	internal unsafe static void ljm(std.NarrowString* self, ulong _Newcap)
+	internal unsafe static void ReserveString(std.NarrowString* self, ulong _Newcap)
 	{
 		if (_Newcap <= *(ulong*)((byte*)self + 24))
 		{
@@ -169,7 +169,7 @@ internal partial class Module1
 	internal unsafe static std.NarrowString* hds(std.NarrowString* self, ulong _Count, sbyte _Ch)
 	{
 		ulong size = GetStringSize(self);
-		ljm(self, size + _Count);
+		ReserveString(self, size + _Count);
 		sbyte* data = GetStringData((std.NarrowStringValue*)self);
 		for (ulong i = 0; i < _Count; i++)
 		{
@@ -180,14 +180,14 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static ulong hnk(std.WideString* self)
+	internal unsafe static ulong GetWideStringSize(std.WideString* self)
 	{
 		return *(ulong*)((byte*)self + 16);
 	}
 
-	internal unsafe static ulong mfd(std.WideString* self, ushort* _Ptr, ulong _Off, ulong _Count)
+	internal unsafe static ulong FindWideSubstring(std.WideString* self, ushort* _Ptr, ulong _Off, ulong _Count)
 	{
-		ulong size = hnk(self);
+		ulong size = GetWideStringSize(self);
 		ushort* data = nlt((std.bp*)self);
 		for (ulong pos = _Off; pos <= size && _Count <= size - pos; pos++)
 		{
@@ -204,7 +204,7 @@ internal partial class Module1
 		return WideStringNpos;
 	}
 
-	internal unsafe static std.locale* lqc(std.locale* self, std.locale* _Right)
+	internal unsafe static std.locale* AssignLocale(std.locale* self, std.locale* _Right)
 	{
 		void* imp = *(void**)_Right;
 		if (*(void**)self != imp)
@@ -216,55 +216,55 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void mft(std.StringVector* self)
+	internal unsafe static void ClearStringVectorCore(std.StringVector* self)
 	{
 		*(long*)((byte*)self + 8) = *(long*)self;
 	}
 
-	internal unsafe static ulong mfi(std.StringVector* self)
+	internal unsafe static ulong StringVectorSize(std.StringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong mgm(std.StringVector* self)
+	internal unsafe static ulong StringVectorCapacity(std.StringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong mgc(std.StringVector* self)
+	internal unsafe static ulong StringVectorUnusedCapacity(std.StringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 3);
 	}
 
-	internal unsafe static ulong mgd(std.StringVector* self)
+	internal unsafe static ulong StringVectorMaxSize(std.StringVector* self)
 	{
 		return GetMaxStringSize((std.StringVectorHolder*)self);
 	}
 
-	internal unsafe static void mgg(std.StringVector* self)
+	internal unsafe static void ThrowStringVectorTooLong(std.StringVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void mgf(std.StringVector* self, ulong _Count)
+	internal unsafe static void ReallocateStrings(std.StringVector* self, ulong _Count)
 	{
 		std.StringVectorHolder* al = (std.StringVectorHolder*)self;
 		GT_String** first = *(GT_String***)self;
 		GT_String** last = *(GT_String***)((byte*)self + 8);
 		GT_String** ptr = AllocateStrings(al, _Count);
 		CopyStringsWithAllocator(first, last, ptr, al);
-		ulong size = mfi(self);
+		ulong size = StringVectorSize(self);
 		if (first != null)
 		{
 			DestroyStringRange(first, last, al);
-			DeallocateStrings(al, first, mgm(self));
+			DeallocateStrings(al, first, StringVectorCapacity(self));
 		}
 		*(GT_String***)((byte*)self + 16) = ptr + _Count;
 		*(GT_String***)((byte*)self + 8) = ptr + size;
 		*(GT_String***)self = ptr;
 	}
 
-	internal unsafe static void mgj(std.wf* self)
+	internal unsafe static void InitializeStringVectorCore(std.wf* self)
 	{
 		ClearVectorPointers(self);
 	}
@@ -274,19 +274,19 @@ internal partial class Module1
 		return place;
 	}
 
-	internal unsafe static GT_String** mil(GT_String** _First, GT_String** _Last, GT_String** _Dest, std._Scalar_ptr_iterator_tag tag)
+	internal unsafe static GT_String** CopyStringsCore(GT_String** _First, GT_String** _Last, GT_String** _Dest, std._Scalar_ptr_iterator_tag tag)
 	{
 		long count = _Last - _First;
 		memmove(_Dest, _First, (ulong)(count * 8));
 		return _Dest + count;
 	}
 
-	internal unsafe static GT_String** mhw(GT_String** _First, GT_String** _Last, GT_String** _Dest, std.StringVectorHolder* _Al, GT_String** hint, std._Scalar_ptr_iterator_tag tag)
+	internal unsafe static GT_String** CopyStringsWithAllocatorCore(GT_String** _First, GT_String** _Last, GT_String** _Dest, std.StringVectorHolder* _Al, GT_String** hint, std._Scalar_ptr_iterator_tag tag)
 	{
-		return mil(_First, _Last, _Dest, tag);
+		return CopyStringsCore(_First, _Last, _Dest, tag);
 	}
 
-	internal unsafe static void mid(GT_String** _First, GT_String** _Last, std.lu _Pred)
+	internal unsafe static void SortStringHeap(GT_String** _First, GT_String** _Last, std.lu _Pred)
 	{
 		for (; _Last - _First > 1; _Last--)
 		{
@@ -294,7 +294,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void mie(GT_String** _First, GT_String** _Last, std.lu _Pred, GT_String** hint)
+	internal unsafe static void InsertionSortStrings(GT_String** _First, GT_String** _Last, std.lu _Pred, GT_String** hint)
 	{
 		for (GT_String** next = _First + 1; next < _Last; next++)
 		{
@@ -305,14 +305,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void mig(GT_String** _Left, GT_String** _Right)
+	internal unsafe static void SwapStringsCore(GT_String** _Left, GT_String** _Right)
 	{
 		GT_String* value = *_Left;
 		*_Left = *_Right;
 		*_Right = value;
 	}
 
-	internal unsafe static void min(GT_String** _First, GT_String** _Last, std.lu _Pred, GT_String** hint)
+	internal unsafe static void PopStringHeap(GT_String** _First, GT_String** _Last, std.lu _Pred, GT_String** hint)
 	{
 		long count = _Last - _First - 1;
 		if (count < 1)
@@ -334,33 +334,33 @@ internal partial class Module1
 		}
 	}
 
-	internal static int miw(uint bcdRate, float framesPerSecond, [MarshalAs(UnmanagedType.U1)] bool enableDropFrame)
+	internal static int AddDropFrameFlag(uint bcdRate, float framesPerSecond, [MarshalAs(UnmanagedType.U1)] bool enableDropFrame)
 	{
 		return (int)bcdRate | (enableDropFrame ? 0x100 : 0);
 	}
 
 	[SecuritySafeCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool mji()
+	internal static bool HasPerProcessData()
 	{
 		return false;
 	}
 
 	[SecuritySafeCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool mjj()
+	internal static bool HasNativeData()
 	{
 		return true;
 	}
 
 	[SecurityCritical]
-	internal unsafe static void mjm()
+	internal unsafe static void EnsureDefaultDomainInitialized()
 	{
 		KeepCookieAlive(null);
 	}
 
 	[SecurityCritical]
-	internal unsafe static void mkd()
+	internal unsafe static void UninitializeDefaultDomain()
 	{
 		if (IsInitialized())
 		{
@@ -369,20 +369,20 @@ internal partial class Module1
 	}
 
 	[SecurityCritical]
-	internal unsafe static NativeModuleHandle* mkj(NativeModuleHandle* self)
+	internal unsafe static NativeModuleHandle* AllocateErrorMessageHandle(NativeModuleHandle* self)
 	{
 		*(IntPtr*)self = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		return self;
 	}
 
 	[SecurityCritical]
-	internal unsafe static void mkk(NativeModuleHandle* self)
+	internal unsafe static void FreeErrorMessageHandle(NativeModuleHandle* self)
 	{
 		GCHandle.FromIntPtr(*(IntPtr*)self).Free();
 	}
 
 	[SecurityCritical]
-	internal unsafe static NativeModuleHandle* mkl(NativeModuleHandle* self, string message)
+	internal unsafe static NativeModuleHandle* SetLoadErrorMessage(NativeModuleHandle* self, string message)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)self);
 		handle.Target = message;
@@ -390,13 +390,13 @@ internal partial class Module1
 	}
 
 	[SecurityCritical]
-	internal unsafe static string mkm(NativeModuleHandle* self)
+	internal unsafe static string GetLoadErrorMessage(NativeModuleHandle* self)
 	{
 		return (string)GCHandle.FromIntPtr(*(IntPtr*)self).Target;
 	}
 
 	[SecurityCritical]
-	internal unsafe static void mka(LanguageSupport* self)
+	internal unsafe static void InitializeModuleCore(LanguageSupport* self)
 	{
 		IsProgressActive = AppDomain.CurrentDomain.IsDefaultAppDomain();
 		if (IsProgressActive)
@@ -424,7 +424,7 @@ internal partial class Module1
 				FirstProgressState = Progress.State.Completed;
 				if (IsProgressActive)
 				{
-					mkl((NativeModuleHandle*)self, "The C++ module failed to load during native initialization.\n");
+					SetLoadErrorMessage((NativeModuleHandle*)self, "The C++ module failed to load during native initialization.\n");
 					__security_init_cookie();
 					gul = true;
 					if (!IsRuntimeStartupPending() || __native_startup_state == __enative_startup_state.__initializing)
