@@ -7,23 +7,23 @@ using System.Text;
 /// </summary>
 internal partial class Module1
 {
-	internal unsafe static GT_AppDelegate* ConstructAppDelegate(GT_AppDelegate* a, void* A_0)
+	internal unsafe static GT_AppDelegate* ConstructAppDelegate(GT_AppDelegate* self, void* A_0)
 	{
 		sbyte* path = (sbyte*)@new(260uL);
 		*path = 0;
-		*(sbyte**)a = path;
+		*(sbyte**)self = path;
 		// CSIDL_APPDATA | CSIDL_FLAG_CREATE
 		SHGetFolderPathA(null, 0x801A, null, 0u, path);
 		fixed (byte* name = Encoding.ASCII.GetBytes("TaldeNor.lic\0"))
 		{
 			PathAppendA(path, (sbyte*)name);
 		}
-		return a;
+		return self;
 	}
 
-	internal unsafe static void DestroyAppDelegate(GT_AppDelegate* a)
+	internal unsafe static void DestroyAppDelegate(GT_AppDelegate* self)
 	{
-		delete(*(void**)a);
+		delete(*(void**)self);
 	}
 
 	/// <summary>
@@ -31,7 +31,7 @@ internal partial class Module1
 	/// false where no adapter has one.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ReadEthernetAddress(GT_AppDelegate* a, byte* address)
+	internal unsafe static bool ReadEthernetAddress(GT_AppDelegate* self, byte* address)
 	{
 		uint size = 0u;
 		GetAdaptersAddresses(0u, 0u, null, null, &size);
@@ -60,12 +60,12 @@ internal partial class Module1
 	/// closed cleanly.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool WriteLicenseCode(GT_AppDelegate* a, sbyte* code, ulong length)
+	internal unsafe static bool WriteLicenseCode(GT_AppDelegate* self, sbyte* code, ulong length)
 	{
 		_iobuf* file;
 		fixed (byte* mode = Encoding.ASCII.GetBytes("wb\0"))
 		{
-			file = fopen(*(sbyte**)a, (sbyte*)mode);
+			file = fopen(*(sbyte**)self, (sbyte*)mode);
 		}
 		if (file == null)
 		{

@@ -5,26 +5,26 @@ using std;
 
 internal partial class Module1
 {
-	internal unsafe static br* InitStringIterator(br* a, ushort* _Parg, _Container_base0* _Pstring)
+	internal unsafe static br* InitStringIterator(br* self, ushort* _Parg, _Container_base0* _Pstring)
 	{
-		SetStringPointer((ax*)a, _Parg, _Pstring);
-		return a;
+		SetStringPointer((ax*)self, _Parg, _Pstring);
+		return self;
 	}
 
-	internal unsafe static ax* SetStringPointer(ax* a, ushort* _Parg, _Container_base0* _Pstring)
+	internal unsafe static ax* SetStringPointer(ax* self, ushort* _Parg, _Container_base0* _Pstring)
 	{
-		AdoptContainer((_Iterator_base0*)a, (void*)_Pstring);
-		*(long*)a = (long)(ulong)_Parg;
-		return a;
+		AdoptContainer((_Iterator_base0*)self, (void*)_Pstring);
+		*(long*)self = (long)(ulong)_Parg;
+		return self;
 	}
 
-	internal unsafe static long PointerDistance(ax* a, ax* _Right)
+	internal unsafe static long PointerDistance(ax* self, ax* _Right)
 	{
-		ValidateIteratorPair(a, _Right);
-		return (long)(*(ulong*)a - (ulong)(*(long*)_Right)) >> 1;
+		ValidateIteratorPair(self, _Right);
+		return (long)(*(ulong*)self - (ulong)(*(long*)_Right)) >> 1;
 	}
 
-	internal unsafe static void ValidateIteratorPair(ax* a, ax* A_0)
+	internal unsafe static void ValidateIteratorPair(ax* self, ax* A_0)
 	{
 	}
 
@@ -40,32 +40,32 @@ internal partial class Module1
 		return (System.Boolean)(result != 0);
 	}
 
-	internal unsafe static WideString* AssignFromString(WideString* a, ushort* _Ptr)
+	internal unsafe static WideString* AssignFromString(WideString* self, ushort* _Ptr)
 	{
-		return AssignFromStringCount(a, _Ptr);
+		return AssignFromStringCount(self, _Ptr);
 	}
 
-	internal unsafe static WideString* AssignFromStringCount(WideString* a, ushort* _Ptr)
+	internal unsafe static WideString* AssignFromStringCount(WideString* self, ushort* _Ptr)
 	{
-		return hyk(a, _Ptr, hwl(_Ptr));
+		return hyk(self, _Ptr, hwl(_Ptr));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsEqualIterator(ax* a, ax* _Right)
+	internal unsafe static bool IsEqualIterator(ax* self, ax* _Right)
 	{
-		ValidateIteratorPair(a, _Right);
-		int result = ((*(ulong*)a == (ulong)(*(long*)_Right)) ? 1 : 0);
+		ValidateIteratorPair(self, _Right);
+		int result = ((*(ulong*)self == (ulong)(*(long*)_Right)) ? 1 : 0);
 		return (System.Boolean)(result != 0);
 	}
 
-	internal unsafe static ushort* GetStringPointer(br* a)
+	internal unsafe static ushort* GetStringPointer(br* self)
 	{
-		return ReadIteratorPointer((ax*)a);
+		return ReadIteratorPointer((ax*)self);
 	}
 
-	internal unsafe static ushort* ReadIteratorPointer(ax* a)
+	internal unsafe static ushort* ReadIteratorPointer(ax* self)
 	{
-		return (ushort*)(void*)(*(ulong*)a);
+		return (ushort*)(void*)(*(ulong*)self);
 	}
 
 	internal unsafe static WideString* PassThroughBufferArg(WideString* _Arg)
@@ -79,12 +79,12 @@ internal partial class Module1
 		return true;
 	}
 
-	internal unsafe static int ReturnZeroStatus(CACFUnknown* a, IACFUnknown* A_0)
+	internal unsafe static int ReturnZeroStatus(CACFUnknown* self, IACFUnknown* A_0)
 	{
 		return 0;
 	}
 
-	internal unsafe static void ReleaseUnknownNoOp(CACFUnknown* a)
+	internal unsafe static void ReleaseUnknownNoOp(CACFUnknown* self)
 	{
 	}
 
@@ -230,9 +230,9 @@ internal partial class Module1
 		bvl = byf;
 	}
 
-	internal unsafe static _Ignore* PassThroughIgnore(_Ignore* a)
+	internal unsafe static _Ignore* PassThroughIgnore(_Ignore* self)
 	{
-		return a;
+		return self;
 	}
 
 	internal unsafe static void InitFieldBpj()
@@ -250,242 +250,242 @@ internal partial class Module1
 		bts = GetSystemCategory();
 	}
 
-	internal unsafe static void ReleaseSharedCount(boost.detail.shared_count* a)
+	internal unsafe static void ReleaseSharedCount(boost.detail.shared_count* self)
 	{
-		if (*(long*)a != 0L)
+		if (*(long*)self != 0L)
 		{
-			ReleaseCountedCore((boost.detail.sp_counted_base*)(*(long*)a));
+			ReleaseCountedCore((boost.detail.sp_counted_base*)(*(long*)self));
 		}
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static boost.filesystem.path* AssignPath(boost.filesystem.path* a, boost.filesystem.path* p)
+	internal unsafe static boost.filesystem.path* AssignPath(boost.filesystem.path* self, boost.filesystem.path* p)
 	{
-		hni((WideString*)a, (WideString*)p);
-		return a;
+		hni((WideString*)self, (WideString*)p);
+		return self;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsPathEmpty(boost.filesystem.path* a)
+	internal unsafe static bool IsPathEmpty(boost.filesystem.path* self)
 	{
-		return ihb((WideString*)a);
+		return ihb((WideString*)self);
 	}
 
-	internal unsafe static void ClearPath2(boost.filesystem.path* a)
+	internal unsafe static void ClearPath2(boost.filesystem.path* self)
 	{
-		hnj((WideString*)a);
+		hnj((WideString*)self);
 	}
 
-	internal unsafe static void DestroyFormatError(boost.io.format_error* a)
+	internal unsafe static void DestroyFormatError(boost.io.format_error* self)
 	{
-		DestroyException((exception*)a);
+		DestroyException((exception*)self);
 	}
 
-	internal unsafe static void DestroyBadFormatString(boost.io.bad_format_string* a)
+	internal unsafe static void DestroyBadFormatString(boost.io.bad_format_string* self)
 	{
-		DestroyFormatError((boost.io.format_error*)a);
+		DestroyFormatError((boost.io.format_error*)self);
 	}
 
-	internal unsafe static NarrowString* AssignNarrowString(NarrowString* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* AssignNarrowString(NarrowString* self, sbyte* _Ptr)
 	{
-		return gxu(a, _Ptr);
+		return gxu(self, _Ptr);
 	}
 
-	internal unsafe static NarrowString* AppendNarrowString(NarrowString* a, NarrowString* _Right)
+	internal unsafe static NarrowString* AppendNarrowString(NarrowString* self, NarrowString* _Right)
 	{
-		return CopyNarrowString(a, _Right);
+		return CopyNarrowString(self, _Right);
 	}
 
-	internal unsafe static NarrowString* AppendNarrowCString(NarrowString* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* AppendNarrowCString(NarrowString* self, sbyte* _Ptr)
 	{
-		return CopyNarrowCString(a, _Ptr);
+		return CopyNarrowCString(self, _Ptr);
 	}
 
-	internal unsafe static NarrowString* CopyNarrowString(NarrowString* a, NarrowString* _Right)
+	internal unsafe static NarrowString* CopyNarrowString(NarrowString* self, NarrowString* _Right)
 	{
-		return hds(a, _Right, 0uL, NarrowStringNpos);
+		return hds(self, _Right, 0uL, NarrowStringNpos);
 	}
 
-	internal unsafe static NarrowString* CopyNarrowCString(NarrowString* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* CopyNarrowCString(NarrowString* self, sbyte* _Ptr)
 	{
-		return hds(a, _Ptr, GetCStringSize(_Ptr));
+		return hds(self, _Ptr, GetCStringSize(_Ptr));
 	}
 
-	internal unsafe static ax* InitIteratorFromBuffer(WideString* a, ax* b)
+	internal unsafe static ax* InitIteratorFromBuffer(WideString* self, ax* b)
 	{
-		SetStringPointer(b, nlt((bp*)a), (_Container_base0*)a);
+		SetStringPointer(b, nlt((bp*)self), (_Container_base0*)self);
 		return b;
 	}
 
-	internal unsafe static boost.exception_detail.ly* ResetErrorInfoPointer(boost.exception_detail.ly* a)
+	internal unsafe static boost.exception_detail.ly* ResetErrorInfoPointer(boost.exception_detail.ly* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseErrorInfo(boost.exception_detail.ly* a)
+	internal unsafe static void ReleaseErrorInfo(boost.exception_detail.ly* self)
 	{
-		ihh(a);
+		ihh(self);
 	}
 
-	internal unsafe static boost.exception_detail.ly* AssignErrorInfoHolder(boost.exception_detail.ly* a, boost.exception_detail.ly* x)
+	internal unsafe static boost.exception_detail.ly* AssignErrorInfoHolder(boost.exception_detail.ly* self, boost.exception_detail.ly* x)
 	{
-		SetErrorInfoContainer(a, (boost.exception_detail.error_info_container*)(void*)(*(long*)x));
-		return a;
+		SetErrorInfoContainer(self, (boost.exception_detail.error_info_container*)(void*)(*(long*)x));
+		return self;
 	}
 
-	internal unsafe static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.ly* a)
+	internal unsafe static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.ly* self)
 	{
-		return (boost.exception_detail.error_info_container*)(void*)(*(long*)a);
+		return (boost.exception_detail.error_info_container*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ly* a, boost.exception_detail.error_info_container* px)
+	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ly* self, boost.exception_detail.error_info_container* px)
 	{
-		ihh(a);
-		*(long*)a = (long)(ulong)px;
-		ihi(a);
+		ihh(self);
+		*(long*)self = (long)(ulong)px;
+		ihi(self);
 	}
 
-	internal unsafe static ma* ResetAcfHolderA(ma* a)
+	internal unsafe static ma* ResetAcfHolderA(ma* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfHolderA(ma* a)
+	internal unsafe static void ReleaseAcfHolderA(ma* self)
 	{
-		iiu(a);
+		iiu(self);
 	}
 
-	internal unsafe static IACFComponentFactory** GetAcfComponentFactoryPointer(ma* a)
+	internal unsafe static IACFComponentFactory** GetAcfComponentFactoryPointer(ma* self)
 	{
-		iiu(a);
-		return (IACFComponentFactory**)(void*)a;
+		iiu(self);
+		return (IACFComponentFactory**)(void*)self;
 	}
 
-	internal unsafe static IACFComponentFactory* ReadAcfComponentFactory(ma* a)
+	internal unsafe static IACFComponentFactory* ReadAcfComponentFactory(ma* self)
 	{
-		return (IACFComponentFactory*)(void*)(*(long*)a);
+		return (IACFComponentFactory*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static mc* ResetAcfStringHolder(mc* a)
+	internal unsafe static mc* ResetAcfStringHolder(mc* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfStringHolder(mc* a)
+	internal unsafe static void ReleaseAcfStringHolder(mc* self)
 	{
-		iiv(a);
+		iiv(self);
 	}
 
-	internal unsafe static IACFString** GetAcfStringPointer(mc* a)
+	internal unsafe static IACFString** GetAcfStringPointer(mc* self)
 	{
-		iiv(a);
-		return (IACFString**)(void*)a;
+		iiv(self);
+		return (IACFString**)(void*)self;
 	}
 
-	internal unsafe static IACFString* ReadAcfString(mc* a)
+	internal unsafe static IACFString* ReadAcfString(mc* self)
 	{
-		return (IACFString*)(void*)(*(long*)a);
+		return (IACFString*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static me* ResetAcfDefinitionHolder(me* a)
+	internal unsafe static me* ResetAcfDefinitionHolder(me* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfDefinitionHolder(me* a)
+	internal unsafe static void ReleaseAcfDefinitionHolder(me* self)
 	{
-		iix(a);
+		iix(self);
 	}
 
-	internal unsafe static IACFDefinition** GetAcfDefinitionPointer(me* a)
+	internal unsafe static IACFDefinition** GetAcfDefinitionPointer(me* self)
 	{
-		iix(a);
-		return (IACFDefinition**)(void*)a;
+		iix(self);
+		return (IACFDefinition**)(void*)self;
 	}
 
-	internal unsafe static mf* ResetAcfPluginHolder(mf* a)
+	internal unsafe static mf* ResetAcfPluginHolder(mf* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfPluginHolder(mf* a)
+	internal unsafe static void ReleaseAcfPluginHolder(mf* self)
 	{
-		iiy(a);
+		iiy(self);
 	}
 
-	internal unsafe static IACFPluginDefinition** GetAcfPluginDefinitionPointer(mf* a)
+	internal unsafe static IACFPluginDefinition** GetAcfPluginDefinitionPointer(mf* self)
 	{
-		iiy(a);
-		return (IACFPluginDefinition**)(void*)a;
+		iiy(self);
+		return (IACFPluginDefinition**)(void*)self;
 	}
 
-	internal unsafe static mh* ResetAcfComponentHolder(mh* a)
+	internal unsafe static mh* ResetAcfComponentHolder(mh* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfComponentHolder(mh* a)
+	internal unsafe static void ReleaseAcfComponentHolder(mh* self)
 	{
-		iiz(a);
+		iiz(self);
 	}
 
-	internal unsafe static IACFComponentDefinition** GetAcfComponentDefinitionPointer(mh* a)
+	internal unsafe static IACFComponentDefinition** GetAcfComponentDefinitionPointer(mh* self)
 	{
-		iiz(a);
-		return (IACFComponentDefinition**)(void*)a;
+		iiz(self);
+		return (IACFComponentDefinition**)(void*)self;
 	}
 
-	internal unsafe static mj* ResetAcfSingletonHolder(mj* a)
+	internal unsafe static mj* ResetAcfSingletonHolder(mj* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfSingletonHolder(mj* a)
+	internal unsafe static void ReleaseAcfSingletonHolder(mj* self)
 	{
-		ija(a);
+		ija(self);
 	}
 
-	internal unsafe static IACFSingletonManager** GetAcfSingletonManagerPointer(mj* a)
+	internal unsafe static IACFSingletonManager** GetAcfSingletonManagerPointer(mj* self)
 	{
-		ija(a);
-		return (IACFSingletonManager**)(void*)a;
+		ija(self);
+		return (IACFSingletonManager**)(void*)self;
 	}
 
-	internal unsafe static ml* ResetAcfClassFactoryHolder(ml* a)
+	internal unsafe static ml* ResetAcfClassFactoryHolder(ml* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfClassFactoryHolder(ml* a)
+	internal unsafe static void ReleaseAcfClassFactoryHolder(ml* self)
 	{
-		ijb(a);
+		ijb(self);
 	}
 
-	internal unsafe static IACFClassFactory** GetAcfClassFactoryPointer(ml* a)
+	internal unsafe static IACFClassFactory** GetAcfClassFactoryPointer(ml* self)
 	{
-		ijb(a);
-		return (IACFClassFactory**)(void*)a;
+		ijb(self);
+		return (IACFClassFactory**)(void*)self;
 	}
 
-	internal unsafe static IACFClassFactory* ReadAcfClassFactory(ml* a)
+	internal unsafe static IACFClassFactory* ReadAcfClassFactory(ml* self)
 	{
-		return (IACFClassFactory*)(void*)(*(long*)a);
+		return (IACFClassFactory*)(void*)(*(long*)self);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static boost.exception_detail.ly* AssignErrorInfoValue(boost.exception_detail.ly* a, boost.exception_detail.ly* x)
+	internal unsafe static boost.exception_detail.ly* AssignErrorInfoValue(boost.exception_detail.ly* self, boost.exception_detail.ly* x)
 	{
-		*(long*)a = *(long*)x;
-		ihi(a);
-		return a;
+		*(long*)self = *(long*)x;
+		ihi(self);
+		return self;
 	}
 
 	internal unsafe static __acfStringLiteralRef** PassThroughStringLiteralRef(__acfStringLiteralRef** _Arg)
@@ -643,84 +643,84 @@ internal partial class Module1
 		cna = GetSystemCategory();
 	}
 
-	internal unsafe static void ReleaseBinColumnBuffer(oc* a)
+	internal unsafe static void ReleaseBinColumnBuffer(oc* self)
 	{
-		iqt(a);
+		iqt(self);
 	}
 
-	internal unsafe static od* CopyBinColumnIterator(oc* a, od* b)
+	internal unsafe static od* CopyBinColumnIterator(oc* self, od* b)
 	{
-		InitBinColumnIterator(b, (BinColumnData_t*)(void*)(*(long*)a), (_Container_base0*)a);
+		InitBinColumnIterator(b, (BinColumnData_t*)(void*)(*(long*)self), (_Container_base0*)self);
 		return b;
 	}
 
-	internal unsafe static BinColumnData_t* GetBinColumnDataPointer(od* a)
+	internal unsafe static BinColumnData_t* GetBinColumnDataPointer(od* self)
 	{
-		return CopyBinColumnValue(ReadBinColumnIteratorPointer(a));
+		return CopyBinColumnValue(ReadBinColumnIteratorPointer(self));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsNotEqualBinColumnIterator(oe* a, oe* _Right)
+	internal unsafe static bool IsNotEqualBinColumnIterator(oe* self, oe* _Right)
 	{
-		int result = (IsEqualBinIterator(a, _Right) ? 0 : 1);
+		int result = (IsEqualBinIterator(self, _Right) ? 0 : 1);
 		return (System.Boolean)(result != 0);
 	}
 
-	internal unsafe static void ReserveBinColumns(oc* a, ulong _Count)
+	internal unsafe static void ReserveBinColumns(oc* self, ulong _Count)
 	{
-		if (irc(a) < _Count)
+		if (irc(self) < _Count)
 		{
-			if (ire(a) - ird(a) < _Count)
+			if (ire(self) - ird(self) < _Count)
 			{
-				irh(a);
+				irh(self);
 			}
-			irg(a, ComputeBinGrowth(a, ird(a) + _Count));
+			irg(self, ComputeBinGrowth(self, ird(self) + _Count));
 		}
 	}
 
-	internal unsafe static void NoOpBinColumnRange(oc* a, BinColumnData_t* A_0, BinColumnData_t* A_1)
+	internal unsafe static void NoOpBinColumnRange(oc* self, BinColumnData_t* A_0, BinColumnData_t* A_1)
 	{
 	}
 
-	internal unsafe static of* PassThroughBinAllocator(of* a)
+	internal unsafe static of* PassThroughBinAllocator(of* self)
 	{
-		return a;
+		return self;
 	}
 
-	internal unsafe static og* InitBinColumnAllocator(og* a, of* A_0)
+	internal unsafe static og* InitBinColumnAllocator(og* self, of* A_0)
 	{
-		irk((oi*)a);
-		return a;
+		irk((oi*)self);
+		return self;
 	}
 
-	internal unsafe static oh* CopyBinColumnAllocator(og* a, oh* b)
+	internal unsafe static oh* CopyBinColumnAllocator(og* self, oh* b)
 	{
 		ReleaseBinColumnVector(b);
 		return b;
 	}
 
-	internal unsafe static od* InitBinColumnIterator(od* a, BinColumnData_t* _Parg, _Container_base0* _Pvector)
+	internal unsafe static od* InitBinColumnIterator(od* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
 	{
-		InitBinIterator((oe*)a, _Parg, _Pvector);
-		return a;
+		InitBinIterator((oe*)self, _Parg, _Pvector);
+		return self;
 	}
 
-	internal unsafe static BinColumnData_t* ReadBinColumnIteratorPointer(od* a)
+	internal unsafe static BinColumnData_t* ReadBinColumnIteratorPointer(od* self)
 	{
-		return ReadBinIteratorPointer((oe*)a);
+		return ReadBinIteratorPointer((oe*)self);
 	}
 
-	internal unsafe static od* AdvanceBinColumnIterator(od* a)
+	internal unsafe static od* AdvanceBinColumnIterator(od* self)
 	{
-		AdvanceBinIterator((oe*)a);
-		return a;
+		AdvanceBinIterator((oe*)self);
+		return self;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsEqualBinIterator(oe* a, oe* _Right)
+	internal unsafe static bool IsEqualBinIterator(oe* self, oe* _Right)
 	{
-		ValidateBinIteratorPair(a, _Right);
-		int result = ((*(ulong*)a == (ulong)(*(long*)_Right)) ? 1 : 0);
+		ValidateBinIteratorPair(self, _Right);
+		int result = ((*(ulong*)self == (ulong)(*(long*)_Right)) ? 1 : 0);
 		return (System.Boolean)(result != 0);
 	}
 
@@ -729,11 +729,11 @@ internal partial class Module1
 		return PassThroughBinValue(_Val);
 	}
 
-	internal unsafe static ulong ComputeBinGrowth(oc* a, ulong _Count)
+	internal unsafe static ulong ComputeBinGrowth(oc* self, ulong _Count)
 	{
-		ulong num = irp(a);
+		ulong num = irp(self);
 		long num2;
-		if (ire(a) - num / 2 < num)
+		if (ire(self) - num / 2 < num)
 		{
 			num2 = 0L;
 		}
@@ -750,55 +750,55 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static oh* ReleaseBinColumnVector(oh* a)
+	internal unsafe static oh* ReleaseBinColumnVector(oh* self)
 	{
-		PassThroughBinAllocator((of*)a);
-		return a;
+		PassThroughBinAllocator((of*)self);
+		return self;
 	}
 
-	internal unsafe static void FreeBinColumnBlock(oh* a, BinColumnData_t* _Ptr, ulong _Count)
+	internal unsafe static void FreeBinColumnBlock(oh* self, BinColumnData_t* _Ptr, ulong _Count)
 	{
-		FreeBinColumnStorage((of*)a, _Ptr, _Count);
+		FreeBinColumnStorage((of*)self, _Ptr, _Count);
 	}
 
-	internal unsafe static oe* InitBinIterator(oe* a, BinColumnData_t* _Parg, _Container_base0* _Pvector)
+	internal unsafe static oe* InitBinIterator(oe* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
 	{
-		*(long*)a = (long)(ulong)_Parg;
-		AdoptContainer((_Iterator_base0*)a, (void*)_Pvector);
-		return a;
+		*(long*)self = (long)(ulong)_Parg;
+		AdoptContainer((_Iterator_base0*)self, (void*)_Pvector);
+		return self;
 	}
 
-	internal unsafe static BinColumnData_t* ReadBinIteratorPointer(oe* a)
+	internal unsafe static BinColumnData_t* ReadBinIteratorPointer(oe* self)
 	{
-		return (BinColumnData_t*)(void*)(*(ulong*)a);
+		return (BinColumnData_t*)(void*)(*(ulong*)self);
 	}
 
-	internal unsafe static oe* AdvanceBinIterator(oe* a)
+	internal unsafe static oe* AdvanceBinIterator(oe* self)
 	{
-		*(long*)a = *(long*)a + 32L;
-		return a;
+		*(long*)self = *(long*)self + 32L;
+		return self;
 	}
 
-	internal unsafe static void ValidateBinIteratorPair(oe* a, oe* A_0)
+	internal unsafe static void ValidateBinIteratorPair(oe* self, oe* A_0)
 	{
 	}
 
-	internal unsafe static void FreeBinColumnStorage(of* a, BinColumnData_t* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeBinColumnStorage(of* self, BinColumnData_t* _Ptr, ulong __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static BinColumnData_t* AllocateBinColumns(oh* a, ulong _Count)
+	internal unsafe static BinColumnData_t* AllocateBinColumns(oh* self, ulong _Count)
 	{
-		return AllocateBinColumnStorage((of*)a, _Count);
+		return AllocateBinColumnStorage((of*)self, _Count);
 	}
 
-	internal unsafe static ulong GetBinColumnMaxSize(oh* a)
+	internal unsafe static ulong GetBinColumnMaxSize(oh* self)
 	{
-		return GetBinAllocatorMaxSize((of*)a);
+		return GetBinAllocatorMaxSize((of*)self);
 	}
 
-	internal unsafe static BinColumnData_t* AllocateBinColumnStorage(of* a, ulong _Count)
+	internal unsafe static BinColumnData_t* AllocateBinColumnStorage(of* self, ulong _Count)
 	{
 		return AllocateBinColumnArray(_Count, null);
 	}
@@ -808,78 +808,78 @@ internal partial class Module1
 		return ComputeBinAllocatorMax(_Al);
 	}
 
-	internal unsafe static ulong ComputeBinAllocatorMax(of* a)
+	internal unsafe static ulong ComputeBinAllocatorMax(of* self)
 	{
 		return 576460752303423487uL;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static nh* AssignNhHandle(nh* a, nh* rhs)
+	internal unsafe static nh* AssignNhHandle(nh* self, nh* rhs)
 	{
-		*(long*)a = *(long*)rhs;
-		iwd(a);
-		return a;
+		*(long*)self = *(long*)rhs;
+		iwd(self);
+		return self;
 	}
 
-	internal unsafe static void ReleaseNhHandle(nh* a)
+	internal unsafe static void ReleaseNhHandle(nh* self)
 	{
-		iwe(a);
+		iwe(self);
 	}
 
-	internal unsafe static op* ResetAcfParametersHolder(op* a)
+	internal unsafe static op* ResetAcfParametersHolder(op* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAcfParametersHolder(op* a)
+	internal unsafe static void ReleaseAcfParametersHolder(op* self)
 	{
-		iwf(a);
+		iwf(self);
 	}
 
-	internal unsafe static IACFParametersXML** GetAcfParametersXmlPointer(op* a)
+	internal unsafe static IACFParametersXML** GetAcfParametersXmlPointer(op* self)
 	{
-		iwf(a);
-		return (IACFParametersXML**)(void*)a;
+		iwf(self);
+		return (IACFParametersXML**)(void*)self;
 	}
 
-	internal unsafe static IACFParametersXML* ReadAcfParametersXml(op* a)
+	internal unsafe static IACFParametersXML* ReadAcfParametersXml(op* self)
 	{
-		return (IACFParametersXML*)(void*)(*(long*)a);
+		return (IACFParametersXML*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static oq* ResetMediaContainerHolder(oq* a)
+	internal unsafe static oq* ResetMediaContainerHolder(oq* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseMediaContainerHolder(oq* a)
+	internal unsafe static void ReleaseMediaContainerHolder(oq* self)
 	{
-		iwg(a);
+		iwg(self);
 	}
 
-	internal unsafe static IMediaContainer** GetMediaContainerPointer(oq* a)
+	internal unsafe static IMediaContainer** GetMediaContainerPointer(oq* self)
 	{
-		iwg(a);
-		return (IMediaContainer**)(void*)a;
+		iwg(self);
+		return (IMediaContainer**)(void*)self;
 	}
 
-	internal unsafe static ou* ResetSampleMappingHolder(ou* a)
+	internal unsafe static ou* ResetSampleMappingHolder(ou* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseSampleMappingHolder(ou* a)
+	internal unsafe static void ReleaseSampleMappingHolder(ou* self)
 	{
-		iwh(a);
+		iwh(self);
 	}
 
-	internal unsafe static ISampleMapping** GetSampleMappingPointer(ou* a)
+	internal unsafe static ISampleMapping** GetSampleMappingPointer(ou* self)
 	{
-		iwh(a);
-		return (ISampleMapping**)(void*)a;
+		iwh(self);
+		return (ISampleMapping**)(void*)self;
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinColumnValue(BinColumnData_t* _Val)
@@ -887,14 +887,14 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void ConstructBinColumnsCopy(oh* a, BinColumnData_t* _Ptr, BinColumnData_t* b)
+	internal unsafe static void ConstructBinColumnsCopy(oh* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
 	{
-		ConstructBinColumnCopy((of*)a, _Ptr, PassThroughBinArg(b));
+		ConstructBinColumnCopy((of*)self, _Ptr, PassThroughBinArg(b));
 	}
 
-	internal unsafe static void ConstructBinColumnsMove(oh* a, BinColumnData_t* _Ptr, BinColumnData_t* b)
+	internal unsafe static void ConstructBinColumnsMove(oh* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
 	{
-		ConstructBinColumnMove((of*)a, _Ptr, PassThroughBinSource(b));
+		ConstructBinColumnMove((of*)self, _Ptr, PassThroughBinSource(b));
 	}
 
 	internal unsafe static void UninitializedFillBinColumns(BinColumnData_t* _First, BinColumnData_t* _Last, oh* _Al)
@@ -931,9 +931,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructBinColumnCopy(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
+	internal unsafe static void ConstructBinColumnCopy(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
-		iwp(_Al, _Ptr, PassThroughBinArg(a));
+		iwp(_Al, _Ptr, PassThroughBinArg(self));
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinSource(BinColumnData_t* _Arg)
@@ -941,9 +941,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructBinColumnMove(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
+	internal unsafe static void ConstructBinColumnMove(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
-		iwp(_Al, _Ptr, PassThroughBinSource(a));
+		iwp(_Al, _Ptr, PassThroughBinSource(self));
 	}
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag MakeBinIteratorTag(BinColumnData_t* A_0, BinColumnData_t* A_1)
@@ -951,9 +951,9 @@ internal partial class Module1
 		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static void DestroyBinColumnAt(oh* a, BinColumnData_t* _Ptr)
+	internal unsafe static void DestroyBinColumnAt(oh* self, BinColumnData_t* _Ptr)
 	{
-		DestroyBinColumnStorage((of*)a, _Ptr);
+		DestroyBinColumnStorage((of*)self, _Ptr);
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinSourceValue(BinColumnData_t* _Src)
@@ -983,13 +983,13 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static void NoOpDestroyBinColumn(of* a, BinColumnData_t* _Ptr)
+	internal unsafe static void NoOpDestroyBinColumn(of* self, BinColumnData_t* _Ptr)
 	{
 	}
 
-	internal unsafe static void ConstructBinColumnFromValue(oh* a, BinColumnData_t* _Ptr, BinColumnData_t* b)
+	internal unsafe static void ConstructBinColumnFromValue(oh* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
 	{
-		ConstructBinColumnItem((of*)a, _Ptr, PassThroughBinItem(b));
+		ConstructBinColumnItem((of*)self, _Ptr, PassThroughBinItem(b));
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinItem(BinColumnData_t* _Arg)
@@ -997,9 +997,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructBinColumnItem(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* a)
+	internal unsafe static void ConstructBinColumnItem(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
-		iwp(_Al, _Ptr, PassThroughBinItem(a));
+		iwp(_Al, _Ptr, PassThroughBinItem(self));
 	}
 
 	internal unsafe static int GetFileStatus(sbyte* _Filename, stat* _Stat)
@@ -1022,21 +1022,21 @@ internal partial class Module1
 		dgf = GetSystemCategory();
 	}
 
-	internal unsafe static ARRIRAWFile* InitArriRawFile(ARRIRAWFile* a, ARRIColor* obj)
+	internal unsafe static ARRIRAWFile* InitArriRawFile(ARRIRAWFile* self, ARRIColor* obj)
 	{
-		*(long*)a = 0L;
-		*(long*)a = (long)(ulong)obj;
-		return a;
+		*(long*)self = 0L;
+		*(long*)self = (long)(ulong)obj;
+		return self;
 	}
 
-	internal unsafe static void ResetArriRawFile(ARRIRAWFile* a)
+	internal unsafe static void ResetArriRawFile(ARRIRAWFile* self)
 	{
-		*(long*)a = 0L;
+		*(long*)self = 0L;
 	}
 
-	internal unsafe static void SetArriRawFileColor(ARRIRAWFile* a, ARRIColor* obj)
+	internal unsafe static void SetArriRawFileColor(ARRIRAWFile* self, ARRIColor* obj)
 	{
-		*(long*)a = (long)(ulong)obj;
+		*(long*)self = (long)(ulong)obj;
 	}
 
 	internal unsafe static void InitFieldDht()
@@ -1189,38 +1189,38 @@ internal partial class Module1
 		dlq = dnk;
 	}
 
-	internal unsafe static nh* ResetNhHandle(nh* a)
+	internal unsafe static nh* ResetNhHandle(nh* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static IACFConsole** GetAcfConsolePointer(nh* a)
+	internal unsafe static IACFConsole** GetAcfConsolePointer(nh* self)
 	{
-		iwe(a);
-		return (IACFConsole**)(void*)a;
+		iwe(self);
+		return (IACFConsole**)(void*)self;
 	}
 
-	internal unsafe static ps* ResetAafFileHolder(ps* a)
+	internal unsafe static ps* ResetAafFileHolder(ps* self)
 	{
-		*(long*)a = 0L;
-		return a;
+		*(long*)self = 0L;
+		return self;
 	}
 
-	internal unsafe static void ReleaseAafFileHolder(ps* a)
+	internal unsafe static void ReleaseAafFileHolder(ps* self)
 	{
-		jcf(a);
+		jcf(self);
 	}
 
-	internal unsafe static IAAFFile** GetAafFilePointer(ps* a)
+	internal unsafe static IAAFFile** GetAafFilePointer(ps* self)
 	{
-		jcf(a);
-		return (IAAFFile**)(void*)a;
+		jcf(self);
+		return (IAAFFile**)(void*)self;
 	}
 
-	internal unsafe static IAAFFile* ReadAafFile(ps* a)
+	internal unsafe static IAAFFile* ReadAafFile(ps* self)
 	{
-		return (IAAFFile*)(void*)(*(long*)a);
+		return (IAAFFile*)(void*)(*(long*)self);
 	}
 
 	internal unsafe static int GetFileStatusCopy(sbyte* _Filename, stat* _Stat)
@@ -1378,97 +1378,97 @@ internal partial class Module1
 		dvd = dwv;
 	}
 
-	internal unsafe static void ReleaseAmaStringBuffer(py* a)
+	internal unsafe static void ReleaseAmaStringBuffer(py* self)
 	{
-		jht(a);
+		jht(self);
 	}
 
-	internal unsafe static ARRIRAW** GetArriRawPointerAt(py* a, ulong _Pos)
+	internal unsafe static ARRIRAW** GetArriRawPointerAt(py* self, ulong _Pos)
 	{
-		return (ARRIRAW**)(void*)(*(long*)a + (long)(_Pos * 8));
+		return (ARRIRAW**)(void*)(*(long*)self + (long)(_Pos * 8));
 	}
 
-	internal unsafe static void ReleaseAmaStringStorage(pz* a)
+	internal unsafe static void ReleaseAmaStringStorage(pz* self)
 	{
-		jia(a);
+		jia(self);
 	}
 
-	internal unsafe static AMAString* GetAmaStringPointerAt(pz* a, ulong _Pos)
+	internal unsafe static AMAString* GetAmaStringPointerAt(pz* self, ulong _Pos)
 	{
-		return (AMAString*)(void*)(*(long*)a + (long)(_Pos * 24));
+		return (AMAString*)(void*)(*(long*)self + (long)(_Pos * 24));
 	}
 
-	internal unsafe static void ReserveArriRawPointers(py* a, ulong _Count)
+	internal unsafe static void ReserveArriRawPointers(py* self, ulong _Count)
 	{
-		if (jif(a) < _Count)
+		if (jif(self) < _Count)
 		{
-			if (jig(a) - jhg(a) < _Count)
+			if (jig(self) - jhg(self) < _Count)
 			{
-				jij(a);
+				jij(self);
 			}
-			jii(a, ComputeArriRawGrowth(a, jhg(a) + _Count));
+			jii(self, ComputeArriRawGrowth(self, jhg(self) + _Count));
 		}
 	}
 
-	internal unsafe static void NoOpArriRawRange(py* a, ARRIRAW** A_0, ARRIRAW** A_1)
+	internal unsafe static void NoOpArriRawRange(py* self, ARRIRAW** A_0, ARRIRAW** A_1)
 	{
 	}
 
-	internal unsafe static qa* PassThroughArriRawAllocator(qa* a)
+	internal unsafe static qa* PassThroughArriRawAllocator(qa* self)
 	{
-		return a;
+		return self;
 	}
 
-	internal unsafe static qb* InitArriRawVectorAllocator(qb* a, qa* A_0)
+	internal unsafe static qb* InitArriRawVectorAllocator(qb* self, qa* A_0)
 	{
-		jim((qg*)a);
-		return a;
+		jim((qg*)self);
+		return self;
 	}
 
-	internal unsafe static qc* CopyArriRawVectorAllocator(qb* a, qc* b)
+	internal unsafe static qc* CopyArriRawVectorAllocator(qb* self, qc* b)
 	{
 		ReleaseArriRawVectorAllocator(b);
 		return b;
 	}
 
-	internal unsafe static void ReserveAmaStrings(pz* a, ulong _Count)
+	internal unsafe static void ReserveAmaStrings(pz* self, ulong _Count)
 	{
-		if (jin(a) < _Count)
+		if (jin(self) < _Count)
 		{
-			if (jio(a) - jhn(a) < _Count)
+			if (jio(self) - jhn(self) < _Count)
 			{
-				jis(a);
+				jis(self);
 			}
-			jir(a, ComputeAmaStringGrowth(a, jhn(a) + _Count));
+			jir(self, ComputeAmaStringGrowth(self, jhn(self) + _Count));
 		}
 	}
 
-	internal unsafe static void NoOpAmaStringRange(pz* a, AMAString* A_0, AMAString* A_1)
+	internal unsafe static void NoOpAmaStringRange(pz* self, AMAString* A_0, AMAString* A_1)
 	{
 	}
 
-	internal unsafe static qd* PassThroughAmaAllocator(qd* a)
+	internal unsafe static qd* PassThroughAmaAllocator(qd* self)
 	{
-		return a;
+		return self;
 	}
 
-	internal unsafe static qe* InitAmaStringVectorAllocator(qe* a, qd* A_0)
+	internal unsafe static qe* InitAmaStringVectorAllocator(qe* self, qd* A_0)
 	{
-		jiv((qh*)a);
-		return a;
+		jiv((qh*)self);
+		return self;
 	}
 
-	internal unsafe static qf* CopyAmaStringVectorAllocator(qe* a, qf* b)
+	internal unsafe static qf* CopyAmaStringVectorAllocator(qe* self, qf* b)
 	{
 		ReleaseAmaStringVectorAllocator(b);
 		return b;
 	}
 
-	internal unsafe static ulong ComputeArriRawGrowth(py* a, ulong _Count)
+	internal unsafe static ulong ComputeArriRawGrowth(py* self, ulong _Count)
 	{
-		ulong num = jiw(a);
+		ulong num = jiw(self);
 		long num2;
-		if (jig(a) - num / 2 < num)
+		if (jig(self) - num / 2 < num)
 		{
 			num2 = 0L;
 		}
@@ -1485,22 +1485,22 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static qc* ReleaseArriRawVectorAllocator(qc* a)
+	internal unsafe static qc* ReleaseArriRawVectorAllocator(qc* self)
 	{
-		PassThroughArriRawAllocator((qa*)a);
-		return a;
+		PassThroughArriRawAllocator((qa*)self);
+		return self;
 	}
 
-	internal unsafe static void FreeArriRawBlock(qc* a, ARRIRAW** _Ptr, ulong _Count)
+	internal unsafe static void FreeArriRawBlock(qc* self, ARRIRAW** _Ptr, ulong _Count)
 	{
-		FreeArriRawStorage((qa*)a, _Ptr, _Count);
+		FreeArriRawStorage((qa*)self, _Ptr, _Count);
 	}
 
-	internal unsafe static ulong ComputeAmaStringGrowth(pz* a, ulong _Count)
+	internal unsafe static ulong ComputeAmaStringGrowth(pz* self, ulong _Count)
 	{
-		ulong num = jja(a);
+		ulong num = jja(self);
 		long num2;
-		if (jio(a) - num / 2 < num)
+		if (jio(self) - num / 2 < num)
 		{
 			num2 = 0L;
 		}
@@ -1517,39 +1517,39 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static qf* ReleaseAmaStringVectorAllocator(qf* a)
+	internal unsafe static qf* ReleaseAmaStringVectorAllocator(qf* self)
 	{
-		PassThroughAmaAllocator((qd*)a);
-		return a;
+		PassThroughAmaAllocator((qd*)self);
+		return self;
 	}
 
-	internal unsafe static void FreeAmaStringBlock(qf* a, AMAString* _Ptr, ulong _Count)
+	internal unsafe static void FreeAmaStringBlock(qf* self, AMAString* _Ptr, ulong _Count)
 	{
-		FreeAmaStringStorage((qd*)a, _Ptr, _Count);
+		FreeAmaStringStorage((qd*)self, _Ptr, _Count);
 	}
 
-	internal unsafe static void FreeArriRawStorage(qa* a, ARRIRAW** _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeArriRawStorage(qa* self, ARRIRAW** _Ptr, ulong __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static ARRIRAW** AllocateArriRawPointers(qc* a, ulong _Count)
+	internal unsafe static ARRIRAW** AllocateArriRawPointers(qc* self, ulong _Count)
 	{
-		return AllocateArriRawPointers((qa*)a, _Count);
+		return AllocateArriRawPointers((qa*)self, _Count);
 	}
 
-	internal unsafe static ulong GetArriRawMaxSize(qc* a)
+	internal unsafe static ulong GetArriRawMaxSize(qc* self)
 	{
-		return MaxSizeOfQa((qa*)a);
+		return MaxSizeOfQa((qa*)self);
 	}
 
-	internal unsafe static void FreeAmaStringStorage(qd* a, AMAString* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeAmaStringStorage(qd* self, AMAString* _Ptr, ulong __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static AMAString* AllocateAmaStrings(qf* a, ulong _Count)
+	internal unsafe static AMAString* AllocateAmaStrings(qf* self, ulong _Count)
 	{
-		return AllocateAmaStrings((qd*)a, _Count);
+		return AllocateAmaStrings((qd*)self, _Count);
 	}
 }

@@ -29,9 +29,9 @@ internal partial class Module1
 		dsg, dyo, drs, duw, dwb, dse, dty, dsl, dts, dyk, dvd, dwv;
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool hzc(bo* a, bo* _Right)
+	internal unsafe static bool hzc(bo* self, bo* _Right)
 	{
-		return *(long*)a == *(long*)_Right;
+		return *(long*)self == *(long*)_Right;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -50,87 +50,87 @@ internal partial class Module1
 		return (ulong)(end - _First);
 	}
 
-	internal unsafe static ushort* nlt(bp* a)
+	internal unsafe static ushort* nlt(bp* self)
 	{
-		return (*(ulong*)((byte*)a + 24) < 8uL) ? (ushort*)a : *(ushort**)a;
+		return (*(ulong*)((byte*)self + 24) < 8uL) ? (ushort*)self : *(ushort**)self;
 	}
 
-	internal unsafe static WideString* hni(WideString* a)
+	internal unsafe static WideString* hni(WideString* self)
 	{
-		*(ushort*)a = 0;
-		*(ulong*)((byte*)a + 16) = 0uL;
-		*(ulong*)((byte*)a + 24) = 7uL;
-		return a;
+		*(ushort*)self = 0;
+		*(ulong*)((byte*)self + 16) = 0uL;
+		*(ulong*)((byte*)self + 24) = 7uL;
+		return self;
 	}
 
-	internal unsafe static WideString* hni(WideString* a, WideString* _Right)
+	internal unsafe static WideString* hni(WideString* self, WideString* _Right)
 	{
-		hni(a);
-		return hyk(a, nlt((bp*)_Right), GetWideStringSize(_Right));
+		hni(self);
+		return hyk(self, nlt((bp*)_Right), GetWideStringSize(_Right));
 	}
 
-	internal unsafe static void hnj(WideString* a)
+	internal unsafe static void hnj(WideString* self)
 	{
-		if (*(ulong*)((byte*)a + 24) >= 8uL)
+		if (*(ulong*)((byte*)self + 24) >= 8uL)
 		{
-			delete(*(void**)a);
+			delete(*(void**)self);
 		}
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool ihb(WideString* a)
+	internal unsafe static bool ihb(WideString* self)
 	{
-		return GetWideStringSize(a) == 0uL;
+		return GetWideStringSize(self) == 0uL;
 	}
 
-	internal unsafe static WideString* hyk(WideString* a, ushort* _Ptr, ulong _Count)
+	internal unsafe static WideString* hyk(WideString* self, ushort* _Ptr, ulong _Count)
 	{
-		if (*(ulong*)((byte*)a + 24) < _Count)
+		if (*(ulong*)((byte*)self + 24) < _Count)
 		{
 			ushort* buffer = (ushort*)@new(_Count * 2 + 2);
-			hnj(a);
-			*(ushort**)a = buffer;
-			*(ulong*)((byte*)a + 24) = _Count;
+			hnj(self);
+			*(ushort**)self = buffer;
+			*(ulong*)((byte*)self + 24) = _Count;
 		}
-		ushort* data = nlt((bp*)a);
+		ushort* data = nlt((bp*)self);
 		memmove(data, _Ptr, _Count * 2);
 		data[_Count] = 0;
-		*(ulong*)((byte*)a + 16) = _Count;
-		return a;
+		*(ulong*)((byte*)self + 16) = _Count;
+		return self;
 	}
 
-	internal unsafe static NarrowString* gxu(NarrowString* a, sbyte* _Ptr)
+	internal unsafe static NarrowString* gxu(NarrowString* self, sbyte* _Ptr)
 	{
-		ResizeString(a, 0uL);
-		return hds(a, _Ptr, GetCStringSize(_Ptr));
+		ResizeString(self, 0uL);
+		return hds(self, _Ptr, GetCStringSize(_Ptr));
 	}
 
-	internal unsafe static NarrowString* hds(NarrowString* a, NarrowString* _Right, ulong _Roff, ulong _Count)
+	internal unsafe static NarrowString* hds(NarrowString* self, NarrowString* _Right, ulong _Roff, ulong _Count)
 	{
 		ulong rest = GetStringSize(_Right) - _Roff;
-		return hds(a, GetStringData((NarrowStringValue*)_Right) + _Roff, (_Count < rest) ? _Count : rest);
+		return hds(self, GetStringData((NarrowStringValue*)_Right) + _Roff, (_Count < rest) ? _Count : rest);
 	}
 
-	internal unsafe static NarrowString* hds(NarrowString* a, sbyte* _Ptr, ulong _Count)
+	internal unsafe static NarrowString* hds(NarrowString* self, sbyte* _Ptr, ulong _Count)
 	{
-		ulong size = GetStringSize(a);
-		ResizeString(a, size + _Count, (sbyte)0);
-		memmove(GetStringData((NarrowStringValue*)a) + size, _Ptr, _Count);
-		return a;
+		ulong size = GetStringSize(self);
+		ResizeString(self, size + _Count, (sbyte)0);
+		memmove(GetStringData((NarrowStringValue*)self) + size, _Ptr, _Count);
+		return self;
 	}
 
-	internal unsafe static void ihh(boost.exception_detail.ly* a)
+	internal unsafe static void ihh(boost.exception_detail.ly* self)
 	{
-		void* px = *(void**)a;
+		void* px = *(void**)self;
 		if (px != null)
 		{
 			((delegate* unmanaged[Thiscall]<void*, byte>)(*(void***)px)[4])(px);
 		}
 	}
 
-	internal unsafe static void ihi(boost.exception_detail.ly* a)
+	internal unsafe static void ihi(boost.exception_detail.ly* self)
 	{
-		void* px = *(void**)a;
+		void* px = *(void**)self;
 		if (px != null)
 		{
 			((delegate* unmanaged[Thiscall]<void*, void>)(*(void***)px)[3])(px);
@@ -146,73 +146,73 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iiu(ma* a)
+	internal unsafe static void iiu(ma* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiv(mc* a)
+	internal unsafe static void iiv(mc* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iix(me* a)
+	internal unsafe static void iix(me* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiy(mf* a)
+	internal unsafe static void iiy(mf* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiz(mh* a)
+	internal unsafe static void iiz(mh* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void ija(mj* a)
+	internal unsafe static void ija(mj* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void ijb(ml* a)
+	internal unsafe static void ijb(ml* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwd(nh* a)
+	internal unsafe static void iwd(nh* self)
 	{
-		void* console = *(void**)a;
+		void* console = *(void**)self;
 		if (console != null)
 		{
 			((delegate* unmanaged[Stdcall]<void*, uint>)(*(void***)console)[1])(console);
 		}
 	}
 
-	internal unsafe static void iwe(nh* a)
+	internal unsafe static void iwe(nh* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwf(op* a)
+	internal unsafe static void iwf(op* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwg(oq* a)
+	internal unsafe static void iwg(oq* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwh(ou* a)
+	internal unsafe static void iwh(ou* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void jcf(ps* a)
+	internal unsafe static void jcf(ps* self)
 	{
-		ReleaseInterface((void**)a);
+		ReleaseInterface((void**)self);
 	}
 
 	internal unsafe static void ThrowVectorTooLong()
@@ -223,56 +223,56 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iqt(oc* a)
+	internal unsafe static void iqt(oc* self)
 	{
-		BinColumnData_t* first = *(BinColumnData_t**)a;
+		BinColumnData_t* first = *(BinColumnData_t**)self;
 		if (first != null)
 		{
-			UninitializedFillBinColumns(first, *(BinColumnData_t**)((byte*)a + 8), (oh*)a);
-			FreeBinColumnBlock((oh*)a, first, irp(a));
+			UninitializedFillBinColumns(first, *(BinColumnData_t**)((byte*)self + 8), (oh*)self);
+			FreeBinColumnBlock((oh*)self, first, irp(self));
 		}
-		irk((oi*)a);
+		irk((oi*)self);
 	}
 
-	internal unsafe static ulong ird(oc* a)
+	internal unsafe static ulong ird(oc* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 8) - *(long*)a) >> 5);
+		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 5);
 	}
 
-	internal unsafe static ulong irp(oc* a)
+	internal unsafe static ulong irp(oc* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 16) - *(long*)a) >> 5);
+		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 5);
 	}
 
-	internal unsafe static ulong irc(oc* a)
+	internal unsafe static ulong irc(oc* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 16) - *(long*)((byte*)a + 8)) >> 5);
+		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 5);
 	}
 
-	internal unsafe static ulong ire(oc* a)
+	internal unsafe static ulong ire(oc* self)
 	{
-		return GetBinColumnMaxSize((oh*)a);
+		return GetBinColumnMaxSize((oh*)self);
 	}
 
-	internal unsafe static void irh(oc* a)
+	internal unsafe static void irh(oc* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void irg(oc* a, ulong _Count)
+	internal unsafe static void irg(oc* self, ulong _Count)
 	{
-		BinColumnData_t* ptr = AllocateBinColumns((oh*)a, _Count);
-		CopyBinColumnRange(*(BinColumnData_t**)a, *(BinColumnData_t**)((byte*)a + 8), ptr, (oh*)a);
-		ulong size = ird(a);
-		iqt(a);
-		*(BinColumnData_t**)((byte*)a + 16) = ptr + _Count;
-		*(BinColumnData_t**)((byte*)a + 8) = ptr + size;
-		*(BinColumnData_t**)a = ptr;
+		BinColumnData_t* ptr = AllocateBinColumns((oh*)self, _Count);
+		CopyBinColumnRange(*(BinColumnData_t**)self, *(BinColumnData_t**)((byte*)self + 8), ptr, (oh*)self);
+		ulong size = ird(self);
+		iqt(self);
+		*(BinColumnData_t**)((byte*)self + 16) = ptr + _Count;
+		*(BinColumnData_t**)((byte*)self + 8) = ptr + size;
+		*(BinColumnData_t**)self = ptr;
 	}
 
-	internal unsafe static void irk(oi* a)
+	internal unsafe static void irk(oi* self)
 	{
-		ClearVectorPointers(a);
+		ClearVectorPointers(self);
 	}
 
 	internal unsafe static void ivz(BinColumnData_t* _First, BinColumnData_t* _Last, oh* _Al, _Nonscalar_ptr_iterator_tag tag)
@@ -297,63 +297,63 @@ internal partial class Module1
 		*_Ptr = *_Val;
 	}
 
-	internal unsafe static void jht(py* a)
+	internal unsafe static void jht(py* self)
 	{
-		ARRIRAW** first = *(ARRIRAW***)a;
+		ARRIRAW** first = *(ARRIRAW***)self;
 		if (first != null)
 		{
-			FreeArriRawBlock((qc*)a, first, jiw(a));
+			FreeArriRawBlock((qc*)self, first, jiw(self));
 		}
-		jim((qg*)a);
+		jim((qg*)self);
 	}
 
-	internal unsafe static ulong jhg(py* a)
+	internal unsafe static ulong jhg(py* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 8) - *(long*)a) >> 3);
+		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong jiw(py* a)
+	internal unsafe static ulong jiw(py* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 16) - *(long*)a) >> 3);
+		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong jif(py* a)
+	internal unsafe static ulong jif(py* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 16) - *(long*)((byte*)a + 8)) >> 3);
+		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 3);
 	}
 
-	internal unsafe static ulong jig(py* a)
+	internal unsafe static ulong jig(py* self)
 	{
-		return GetArriRawMaxSize((qc*)a);
+		return GetArriRawMaxSize((qc*)self);
 	}
 
-	internal unsafe static void jij(py* a)
+	internal unsafe static void jij(py* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void jii(py* a, ulong _Count)
+	internal unsafe static void jii(py* self, ulong _Count)
 	{
-		ulong size = jhg(a);
-		ARRIRAW** ptr = AllocateArriRawPointers((qc*)a, _Count);
-		memmove(ptr, *(void**)a, size * 8);
-		jht(a);
-		*(ARRIRAW***)((byte*)a + 16) = ptr + _Count;
-		*(ARRIRAW***)((byte*)a + 8) = ptr + size;
-		*(ARRIRAW***)a = ptr;
+		ulong size = jhg(self);
+		ARRIRAW** ptr = AllocateArriRawPointers((qc*)self, _Count);
+		memmove(ptr, *(void**)self, size * 8);
+		jht(self);
+		*(ARRIRAW***)((byte*)self + 16) = ptr + _Count;
+		*(ARRIRAW***)((byte*)self + 8) = ptr + size;
+		*(ARRIRAW***)self = ptr;
 	}
 
-	internal unsafe static void jim(qg* a)
+	internal unsafe static void jim(qg* self)
 	{
-		ClearVectorPointers(a);
+		ClearVectorPointers(self);
 	}
 
-	internal unsafe static ulong MaxSizeOfQa(qa* a)
+	internal unsafe static ulong MaxSizeOfQa(qa* self)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static ARRIRAW** AllocateArriRawPointers(qa* a, ulong _Count)
+	internal unsafe static ARRIRAW** AllocateArriRawPointers(qa* self, ulong _Count)
 	{
 		void* destination = null;
 		if (_Count != 0L)
@@ -370,65 +370,65 @@ internal partial class Module1
 		return (ARRIRAW**)destination;
 	}
 
-	internal unsafe static void jia(pz* a)
+	internal unsafe static void jia(pz* self)
 	{
-		AMAString* first = *(AMAString**)a;
+		AMAString* first = *(AMAString**)self;
 		if (first != null)
 		{
-			for (AMAString* item = first; item != *(AMAString**)((byte*)a + 8); item++)
+			for (AMAString* item = first; item != *(AMAString**)((byte*)self + 8); item++)
 			{
 				DestroyString(item);
 			}
-			FreeAmaStringBlock((qf*)a, first, jja(a));
+			FreeAmaStringBlock((qf*)self, first, jja(self));
 		}
-		jiv((qh*)a);
+		jiv((qh*)self);
 	}
 
-	internal unsafe static ulong jhn(pz* a)
+	internal unsafe static ulong jhn(pz* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 8) - *(long*)a) / 24);
+		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) / 24);
 	}
 
-	internal unsafe static ulong jja(pz* a)
+	internal unsafe static ulong jja(pz* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 16) - *(long*)a) / 24);
+		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) / 24);
 	}
 
-	internal unsafe static ulong jin(pz* a)
+	internal unsafe static ulong jin(pz* self)
 	{
-		return (ulong)((*(long*)((byte*)a + 16) - *(long*)((byte*)a + 8)) / 24);
+		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) / 24);
 	}
 
-	internal unsafe static ulong jio(pz* a)
+	internal unsafe static ulong jio(pz* self)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static void jis(pz* a)
+	internal unsafe static void jis(pz* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void jir(pz* a, ulong _Count)
+	internal unsafe static void jir(pz* self, ulong _Count)
 	{
-		AMAString* ptr = AllocateAmaStrings((qf*)a, _Count);
-		for (AMAString* item = *(AMAString**)a, dest = ptr; item != *(AMAString**)((byte*)a + 8); item++, dest++)
+		AMAString* ptr = AllocateAmaStrings((qf*)self, _Count);
+		for (AMAString* item = *(AMAString**)self, dest = ptr; item != *(AMAString**)((byte*)self + 8); item++, dest++)
 		{
 			CopyString(dest, item);
 		}
-		ulong size = jhn(a);
-		jia(a);
-		*(AMAString**)((byte*)a + 16) = ptr + _Count;
-		*(AMAString**)((byte*)a + 8) = ptr + size;
-		*(AMAString**)a = ptr;
+		ulong size = jhn(self);
+		jia(self);
+		*(AMAString**)((byte*)self + 16) = ptr + _Count;
+		*(AMAString**)((byte*)self + 8) = ptr + size;
+		*(AMAString**)self = ptr;
 	}
 
-	internal unsafe static void jiv(qh* a)
+	internal unsafe static void jiv(qh* self)
 	{
-		ClearVectorPointers(a);
+		ClearVectorPointers(self);
 	}
 
-	internal unsafe static AMAString* AllocateAmaStrings(qd* a, ulong _Count)
+	internal unsafe static AMAString* AllocateAmaStrings(qd* self, ulong _Count)
 	{
 		void* destination = null;
 		if (_Count != 0L)
