@@ -24,7 +24,7 @@ internal partial class Module1
 		return (long)(*(ulong*)self - (ulong)(*(long*)_Right)) >> 1;
 	}
 
-	internal unsafe static void ValidateIteratorPair(ax* self, ax* A_0)
+	internal unsafe static void ValidateIteratorPair(ax* self, ax* _Right)
 	{
 	}
 
@@ -74,7 +74,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool AlwaysTrue(bm* A_0, bm* A_1)
+	internal unsafe static bool AlwaysTrue(bm* _Left, bm* _Right)
 	{
 		return true;
 	}
@@ -678,7 +678,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void NoOpBinColumnRange(oc* self, BinColumnData_t* A_0, BinColumnData_t* A_1)
+	internal unsafe static void NoOpBinColumnRange(oc* self, BinColumnData_t* _First, BinColumnData_t* _Last)
 	{
 	}
 
@@ -687,7 +687,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static og* InitBinColumnAllocator(og* self, of* A_0)
+	internal unsafe static og* InitBinColumnAllocator(og* self, of* _Right)
 	{
 		irk((oi*)self);
 		return self;
@@ -779,7 +779,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void ValidateBinIteratorPair(oe* self, oe* A_0)
+	internal unsafe static void ValidateBinIteratorPair(oe* self, oe* _Right)
 	{
 	}
 
@@ -946,7 +946,7 @@ internal partial class Module1
 		iwp(_Al, _Ptr, PassThroughBinSource(self));
 	}
 
-	internal unsafe static _Nonscalar_ptr_iterator_tag MakeBinIteratorTag(BinColumnData_t* A_0, BinColumnData_t* A_1)
+	internal unsafe static _Nonscalar_ptr_iterator_tag MakeBinIteratorTag(BinColumnData_t* _First, BinColumnData_t* _Dest)
 	{
 		return default(_Nonscalar_ptr_iterator_tag);
 	}
@@ -978,7 +978,7 @@ internal partial class Module1
 		NoOpDestroyBinColumn(_Al, _Ptr);
 	}
 
-	internal unsafe static BinColumnData_t* ZeroBinPointer(BinColumnData_t* A_0)
+	internal unsafe static BinColumnData_t* ZeroBinPointer(BinColumnData_t* _Ptr)
 	{
 		return null;
 	}
@@ -1410,7 +1410,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void NoOpArriRawRange(py* self, ARRIRAW** A_0, ARRIRAW** A_1)
+	internal unsafe static void NoOpArriRawRange(py* self, ARRIRAW** _First, ARRIRAW** _Last)
 	{
 	}
 
@@ -1419,7 +1419,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static qb* InitArriRawVectorAllocator(qb* self, qa* A_0)
+	internal unsafe static qb* InitArriRawVectorAllocator(qb* self, qa* _Right)
 	{
 		jim((qg*)self);
 		return self;
@@ -1443,7 +1443,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void NoOpAmaStringRange(pz* self, AMAString* A_0, AMAString* A_1)
+	internal unsafe static void NoOpAmaStringRange(pz* self, AMAString* _First, AMAString* _Last)
 	{
 	}
 
@@ -1452,7 +1452,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static qe* InitAmaStringVectorAllocator(qe* self, qd* A_0)
+	internal unsafe static qe* InitAmaStringVectorAllocator(qe* self, qd* _Right)
 	{
 		jiv((qh*)self);
 		return self;
