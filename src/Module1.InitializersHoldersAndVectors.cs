@@ -14,14 +14,14 @@ internal partial class Module1
 	internal unsafe static ax* SetStringPointer(ax* self, ushort* _Parg, _Container_base0* _Pstring)
 	{
 		AdoptContainer((_Iterator_base0*)self, (void*)_Pstring);
-		*(long*)self = (long)(ulong)_Parg;
+		*(long*)self = (long)_Parg;
 		return self;
 	}
 
 	internal unsafe static long PointerDistance(ax* self, ax* _Right)
 	{
 		ValidateIteratorPair(self, _Right);
-		return (long)(*(ulong*)self - (ulong)(*(long*)_Right)) >> 1;
+		return (long)(*(ulong*)self - *(ulong*)_Right) >> 1;
 	}
 
 	internal unsafe static void ValidateIteratorPair(ax* self, ax* _Right)
@@ -36,8 +36,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsNotEqualRange(bo* _Left, bo* _Right)
 	{
-		int result = (hzc(_Left, _Right) ? 0 : 1);
-		return (System.Boolean)(result != 0);
+		return !hzc(_Left, _Right);
 	}
 
 	internal unsafe static WideString* AssignFromString(WideString* self, ushort* _Ptr)
@@ -54,8 +53,7 @@ internal partial class Module1
 	internal unsafe static bool IsEqualIterator(ax* self, ax* _Right)
 	{
 		ValidateIteratorPair(self, _Right);
-		int result = ((*(ulong*)self == (ulong)(*(long*)_Right)) ? 1 : 0);
-		return (System.Boolean)(result != 0);
+		return *(ulong*)self == *(ulong*)_Right;
 	}
 
 	internal unsafe static ushort* GetStringPointer(br* self)
@@ -91,8 +89,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsNotEqualUid(_acfUID* lhs, _acfUID* rhs)
 	{
-		int result = (hzv(lhs, rhs) ? 0 : 1);
-		return (System.Boolean)(result != 0);
+		return !hzv(lhs, rhs);
 	}
 
 	internal static void InitFieldBxo()
@@ -342,7 +339,7 @@ internal partial class Module1
 	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ly* self, boost.exception_detail.error_info_container* px)
 	{
 		ihh(self);
-		*(long*)self = (long)(ulong)px;
+		*(long*)self = (long)px;
 		ihi(self);
 	}
 
@@ -662,8 +659,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsNotEqualBinColumnIterator(oe* self, oe* _Right)
 	{
-		int result = (IsEqualBinIterator(self, _Right) ? 0 : 1);
-		return (System.Boolean)(result != 0);
+		return !IsEqualBinIterator(self, _Right);
 	}
 
 	internal unsafe static void ReserveBinColumns(oc* self, ulong _Count)
@@ -720,8 +716,7 @@ internal partial class Module1
 	internal unsafe static bool IsEqualBinIterator(oe* self, oe* _Right)
 	{
 		ValidateBinIteratorPair(self, _Right);
-		int result = ((*(ulong*)self == (ulong)(*(long*)_Right)) ? 1 : 0);
-		return (System.Boolean)(result != 0);
+		return *(ulong*)self == *(ulong*)_Right;
 	}
 
 	internal unsafe static BinColumnData_t* CopyBinColumnValue(BinColumnData_t* _Val)
@@ -763,7 +758,7 @@ internal partial class Module1
 
 	internal unsafe static oe* InitBinIterator(oe* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
 	{
-		*(long*)self = (long)(ulong)_Parg;
+		*(long*)self = (long)_Parg;
 		AdoptContainer((_Iterator_base0*)self, (void*)_Pvector);
 		return self;
 	}
@@ -969,7 +964,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnData_t** AssignBinColumnPointer(BinColumnData_t** _Dest, BinColumnData_t* _Src)
 	{
-		*(long*)_Dest = (long)(ulong)_Src;
+		*(long*)_Dest = (long)_Src;
 		return _Dest;
 	}
 
@@ -1025,7 +1020,7 @@ internal partial class Module1
 	internal unsafe static ARRIRAWFile* InitArriRawFile(ARRIRAWFile* self, ARRIColor* obj)
 	{
 		*(long*)self = 0L;
-		*(long*)self = (long)(ulong)obj;
+		*(long*)self = (long)obj;
 		return self;
 	}
 
@@ -1036,7 +1031,7 @@ internal partial class Module1
 
 	internal unsafe static void SetArriRawFileColor(ARRIRAWFile* self, ARRIColor* obj)
 	{
-		*(long*)self = (long)(ulong)obj;
+		*(long*)self = (long)obj;
 	}
 
 	internal unsafe static void InitFieldDht()

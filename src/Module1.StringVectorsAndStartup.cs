@@ -156,7 +156,7 @@ internal partial class Module1
 
 	internal unsafe static void WriteUlong(std.OutputStream* os, ulong* x)
 	{
-		WriteNumber(os, (ulong)(*(long*)x));
+		WriteNumber(os, *(ulong*)x);
 	}
 
 	internal unsafe static void IgnoreUint(std.OutputStream* os, uint* x)
@@ -781,7 +781,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool StringPointerLess(std.lu* self, GT_String** _Left, GT_String** _Right)
 	{
-		return ((byte)(((ulong)(*(long*)_Left) < (ulong)(*(long*)_Right)) ? 1 : 0)) != 0;
+		return *(ulong*)_Left < *(ulong*)_Right;
 	}
 
 	internal unsafe static void SwapStrings(GT_String** _Left, GT_String** _Right)
