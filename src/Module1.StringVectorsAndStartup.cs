@@ -204,7 +204,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void ResetOptionalValue(boost.OptionalHolder* self)
+	internal unsafe static void ReleaseSharedPointerHolder(boost.OptionalHolder* self)
 	{
 		ReleaseSharedPointer((boost.OptionalBase*)self);
 	}
@@ -374,7 +374,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static boost.OptionalHolder* DestroyOptionalAt(boost.OptionalHolder* self, boost.io.uv** value, boost.io.uq.No_Op* op)
+	internal unsafe static boost.OptionalHolder* ConstructNonOwningHolder(boost.OptionalHolder* self, boost.io.uv** value, boost.io.uq.No_Op* op)
 	{
 		ConstructNonOwningSharedPointer((boost.OptionalBase*)self, *value, *op);
 		return self;
@@ -547,7 +547,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static std.wd* DestroyAllocator(std.wd* self, std.StringAllocator* allocator)
+	internal unsafe static std.wd* ConstructStringVectorValue(std.wd* self, std.StringAllocator* allocator)
 	{
 		InitializeStringVectorCore((std.wf*)self);
 		return self;
@@ -900,7 +900,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal unsafe static int KeepCookieAlive(void* cookie)
+	internal unsafe static int DoNothingCallback(void* cookie)
 	{
 		GC.KeepAlive(int.MaxValue);
 		return 0;
@@ -908,30 +908,30 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool ShouldRunStartupCleanup()
+	internal static bool NeedsInitialization()
 	{
-		return ((byte)(((HasPerProcessData() && !gui) || (HasNativeData() && !gul && __native_startup_state == __enative_startup_state.__uninitialized)) ? 1 : 0)) != 0;
+		return (HasPerProcessData() && !PerProcessInitialized) || (HasNativeData() && !NativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsInitialized()
 	{
-		return guk;
+		return InitializedInDefaultDomain;
 	}
 
 	internal static void ResetUnloadFlag()
 	{
-		SecondCounter = 0;
+		UnloadFlag = 0;
 	}
 
 	internal static void ResetUnloadEntered()
 	{
-		FirstCounter = 0;
+		UnloadEntered = 0;
 	}
 
-	internal static void ResetInitializedFlag()
+	internal static void ResetDefaultDomainFlag()
 	{
-		IsProgressActive = false;
+		IsDefaultDomain = false;
 	}
 
 	internal static void ResetPrimaryProgressState()
@@ -979,14 +979,14 @@ internal partial class Module1
 	internal unsafe static int RunExitCallbacks(void* cookie)
 	{
 		_exit_callback();
-		gui = false;
-		if (gup)
+		PerProcessInitialized = false;
+		if (OwnsNativeStartup)
 		{
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
-			gup = false;
+			OwnsNativeStartup = false;
 		}
-		gul = false;
+		NativeInitialized = false;
 		return 0;
 	}
 
@@ -995,9 +995,9 @@ internal partial class Module1
 	[PrePrepareMethod]
 	internal static void OnAppDomainUnload(object source, EventArgs arguments)
 	{
-		if (SecondCounter != 0 && Interlocked.Exchange(ref FirstCounter, 1) == 0)
+		if (UnloadFlag != 0 && Interlocked.Exchange(ref UnloadEntered, 1) == 0)
 		{
-			bool isLastUser = Interlocked.Decrement(ref ThirdCounter) == 0;
+			bool isLastUser = Interlocked.Decrement(ref AppDomainUserCount) == 0;
 			RunAppExitCallback();
 			if (isLastUser)
 			{
@@ -1013,7 +1013,7 @@ internal partial class Module1
 	{
 		try
 		{
-			bool isLastUser = Interlocked.Decrement(ref ThirdCounter) == 0;
+			bool isLastUser = Interlocked.Decrement(ref AppDomainUserCount) == 0;
 			RunAppExitCallback();
 			if (isLastUser)
 			{
@@ -1044,7 +1044,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void InitializeModule(LanguageSupport* self)
 	{
-		bool condition = false;
+		bool userCounted = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
@@ -1055,14 +1055,14 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref ThirdCounter);
-				condition = true;
+				Interlocked.Increment(ref AppDomainUserCount);
+				userCounted = true;
 			}
 			InitializeModuleCore(self);
 		}
 		catch (Exception innerException)
 		{
-			if (condition)
+			if (userCounted)
 			{
 				HandleUnloadFailure(self, innerException);
 			}

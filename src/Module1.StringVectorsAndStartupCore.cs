@@ -8,16 +8,16 @@ using ModuleLoading;
 internal partial class Module1
 {
 	[FixedAddressValueType]
-	internal static bool gui;
+	internal static bool PerProcessInitialized;
 
 	[FixedAddressValueType]
-	internal static bool guk;
+	internal static bool InitializedInDefaultDomain;
 
 	[FixedAddressValueType]
-	internal static bool gul;
+	internal static bool NativeInitialized;
 
 	[FixedAddressValueType]
-	internal static bool gup;
+	internal static bool OwnsNativeStartup;
 
 	[FixedAddressValueType]
 	internal static uint __native_dllmain_reason = uint.MaxValue;
@@ -356,7 +356,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void EnsureDefaultDomainInitialized()
 	{
-		KeepCookieAlive(null);
+		DoNothingCallback(null);
 	}
 
 	[SecurityCritical]
@@ -398,10 +398,10 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void InitializeModuleCore(LanguageSupport* self)
 	{
-		IsProgressActive = AppDomain.CurrentDomain.IsDefaultAppDomain();
-		if (IsProgressActive)
+		IsDefaultDomain = AppDomain.CurrentDomain.IsDefaultAppDomain();
+		if (IsDefaultDomain)
 		{
-			guk = true;
+			InitializedInDefaultDomain = true;
 		}
 		long fiberId = (long)_getFiberPtrId();
 		bool nested = false;
@@ -422,11 +422,11 @@ internal partial class Module1
 					Sleep(1000u);
 				}
 				FirstProgressState = Progress.State.Completed;
-				if (IsProgressActive)
+				if (IsDefaultDomain)
 				{
 					SetLoadErrorMessage((NativeModuleHandle*)self, "The C++ module failed to load during native initialization.\n");
 					__security_init_cookie();
-					gul = true;
+					NativeInitialized = true;
 					if (!IsRuntimeStartupPending() || __native_startup_state == __enative_startup_state.__initializing)
 					{
 						_amsg_exit(33);
@@ -434,15 +434,15 @@ internal partial class Module1
 					else if (__native_startup_state == __enative_startup_state.__uninitialized)
 					{
 						__native_startup_state = __enative_startup_state.__initialized;
-						gup = true;
+						OwnsNativeStartup = true;
 						SecondProgressState = Progress.State.Completed;
 					}
 					ThirdProgressState = Progress.State.Completed;
-					gui = true;
+					PerProcessInitialized = true;
 				}
 				else
 				{
-					initializeDefaultDomain = ShouldRunStartupCleanup();
+					initializeDefaultDomain = NeedsInitialization();
 				}
 			}
 			finally
@@ -458,7 +458,7 @@ internal partial class Module1
 			InitializeDefaultAppDomain(self);
 		}
 		FourthProgressState = Progress.State.Completed;
-		SecondCounter = 1;
+		UnloadFlag = 1;
 		RegisterUnloadEvents(self);
 	}
 

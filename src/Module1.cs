@@ -16,7 +16,7 @@ internal partial class Module1
     internal static ModuleLoading.Progress.State FirstProgressState;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static bool IsProgressActive;
+    internal static bool IsDefaultDomain;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static ModuleLoading.Progress.State SecondProgressState;
@@ -25,10 +25,10 @@ internal partial class Module1
     internal static ModuleLoading.Progress.State ThirdProgressState;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int FirstCounter;
+    internal static int UnloadEntered;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int SecondCounter;
+    internal static int UnloadFlag;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static ModuleLoading.Progress.State FourthProgressState;
@@ -43,7 +43,7 @@ internal partial class Module1
     internal static unsafe delegate*< void >* __onexitend_app_domain;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static int ThirdCounter;
+    internal static int AppDomainUserCount;
 
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static unsafe void* SavedFiberPointer;

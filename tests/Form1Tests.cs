@@ -7,7 +7,7 @@ using TaldeNor;
 using Xunit;
 
 /// <summary>
-/// The activation window's jobs, through Form1 as the program creates it, with the config folder
+/// What the activation window does, through Form1 as the program creates it, with the config folder
 /// (XDG_CONFIG_HOME) in a fresh temporary folder.
 /// </summary>
 public class Form1Tests : IDisposable
