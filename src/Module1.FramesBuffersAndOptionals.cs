@@ -132,7 +132,7 @@ internal partial class Module1 {
         DestroyFrameAndFree(_Ptr, 0u);
     }
 
-    internal static unsafe void ConstructFrameAt2(std.FrameAllocator* allocator, GT_LSSFrame* _Ptr, GT_LSSFrame* source) {
+    internal static unsafe void ConstructFrameAt(std.FrameAllocator* allocator, GT_LSSFrame* _Ptr, GT_LSSFrame* source) {
         ConstructFrame((std.FrameAllocatorCore*)allocator, _Ptr, IdentityFrameArg(source));
     }
 

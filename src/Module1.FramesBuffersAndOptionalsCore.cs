@@ -46,7 +46,7 @@ internal partial class Module1 {
 
     internal static unsafe GT_LSSFrame* CopyFramesUnchecked(GT_LSSFrame* _First, GT_LSSFrame* _Last, GT_LSSFrame* _Dest, std.FrameAllocator* _Al, GT_LSSFrame* hint, std._Nonscalar_ptr_iterator_tag tag) {
         for (; _First != _Last; _First++, _Dest++) {
-            ConstructFrameAt2(_Al, _Dest, _First);
+            ConstructFrameAt(_Al, _Dest, _First);
         }
         return _Dest;
     }
@@ -123,7 +123,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DestroyDirIteratorCore(boost.filesystem.detail.dir_itr_imp* iterator) {
-        ClearPath2((boost.filesystem.path*)iterator);
+        DestroyPath((boost.filesystem.path*)iterator);
     }
 
     internal static unsafe void DestroyLocaleCore(std.locale* locale) {

@@ -268,7 +268,7 @@ internal partial class Module1
 		return ihb((WideString*)self);
 	}
 
-	internal unsafe static void ClearPath2(boost.filesystem.path* self)
+	internal unsafe static void DestroyPath(boost.filesystem.path* self)
 	{
 		hnj((WideString*)self);
 	}
