@@ -658,9 +658,9 @@ internal partial class Module1 {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNotEqualAw(std.OrderedIterator* left, std.OrderedIterator* _Right) {
+    internal static unsafe bool IsNotLessOrderedIterator(std.OrderedIterator* left, std.OrderedIterator* _Right) {
         bool result;
-        if (!IsLessAw(left, _Right)) {
+        if (!IsLessOrderedIterator(left, _Right)) {
             result = true;
         } else {
             result = false;
@@ -668,7 +668,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe std.locale* GetOptionalLocaleFromUs(boost.OptionalHolder* optional) {
+    internal static unsafe std.locale* GetOptionalLocaleFromHolder(boost.OptionalHolder* optional) {
         return GetOptionalLocaleValue((OptionalLocale*)optional);
     }
 
@@ -695,7 +695,7 @@ internal partial class Module1 {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsLessAw(std.OrderedIterator* left, std.OrderedIterator* _Right) {
+    internal static unsafe bool IsLessOrderedIterator(std.OrderedIterator* left, std.OrderedIterator* _Right) {
         CheckCompatibleIterators(left, _Right);
         bool result;
         if (*(ulong*)left < *(ulong*)_Right) {
@@ -756,23 +756,23 @@ internal partial class Module1 {
     }
 
     internal static unsafe StreamBuffer* AssignUintRange(StreamBuffer* iterator, uint* _Ptr, std._Container_base0* _Mypvbool) {
-        AssignUlRange((BufferBase*)iterator, _Ptr, _Mypvbool);
+        AssignBitIteratorRange((BufferBase*)iterator, _Ptr, _Mypvbool);
         return iterator;
     }
 
     internal static unsafe StreamBuffer* OffsetIterator(StreamBuffer* iterator, long _Off) {
-        AdvanceUlCore((BufferBase*)iterator, _Off);
+        AdvanceBitIteratorCore((BufferBase*)iterator, _Off);
         return iterator;
     }
 
     internal static unsafe long DistanceIterators(StreamBuffer* iterator, BufferBase* _Right) {
-        return DistanceUlCore((BufferBase*)iterator, _Right);
+        return DistanceBitIteratorCore((BufferBase*)iterator, _Right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsLessUl(BufferBase* left, BufferBase* _Right) {
+    internal static unsafe bool IsNotLessBitIterator(BufferBase* left, BufferBase* _Right) {
         bool result;
-        if (!IsUlBefore(left, _Right)) {
+        if (!IsBitIteratorBefore(left, _Right)) {
             result = true;
         } else {
             result = false;
@@ -781,7 +781,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.BufferIterator* AssignVectorRange(std.BufferIterator* iterator, ElementPointer* _Parg, std._Container_base0* _Pvector) {
-        AssignUmRange((ListNode*)iterator, _Parg, _Pvector);
+        AssignBufferIteratorRange((ListNode*)iterator, _Parg, _Pvector);
         return iterator;
     }
 
@@ -818,7 +818,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.UintIterator* AssignVectorFromUint(CapacityHolder* holder, std.UintIterator* iterator) {
-        AssignVq(iterator, *(uint**)holder, (std._Container_base0*)holder);
+        AssignUintIterator(iterator, *(uint**)holder, (std._Container_base0*)holder);
         return iterator;
     }
 
@@ -829,12 +829,12 @@ internal partial class Module1 {
     internal static unsafe void NoOpRange(std.BufferVector* vector, ElementPointer* first, ElementPointer* last) {
     }
 
-    internal static unsafe BufferBase* AssignUlRange(BufferBase* iterator, uint* _Ptr, std._Container_base0* _Mypvbool) {
+    internal static unsafe BufferBase* AssignBitIteratorRange(BufferBase* iterator, uint* _Ptr, std._Container_base0* _Mypvbool) {
         AssignUintIteratorCore((std.UintIteratorCore*)iterator, _Ptr, 0ul, _Mypvbool);
         return iterator;
     }
 
-    internal static unsafe ListNode* AssignUmRange(ListNode* node, ElementPointer* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe ListNode* AssignBufferIteratorRange(ListNode* node, ElementPointer* _Parg, std._Container_base0* _Pvector) {
         *(ElementPointer**)node = _Parg;
         AdoptContainer((std._Iterator_base0*)node, (void*)_Pvector);
         return node;
@@ -858,20 +858,20 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void NoOpUl(BufferBase* left, BufferBase* right) {
+    internal static unsafe void NoOpBitIteratorPair(BufferBase* left, BufferBase* right) {
     }
 
-    internal static unsafe std.BufferIterator* OffsetUm(std.BufferIterator* iterator, long _Off) {
+    internal static unsafe std.BufferIterator* OffsetBufferIterator(std.BufferIterator* iterator, long _Off) {
         AdvanceNodeByOffset((ListNode*)iterator, _Off);
         return iterator;
     }
 
-    internal static unsafe std.UintIterator* AssignVq(std.UintIterator* iterator, uint* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.UintIterator* AssignUintIterator(std.UintIterator* iterator, uint* _Parg, std._Container_base0* _Pvector) {
         CreateIterator((ForwardIterator*)iterator, _Parg, _Pvector);
         return iterator;
     }
 
-    internal static unsafe std.UintIterator* OffsetVq(std.UintIterator* iterator, long _Off) {
+    internal static unsafe std.UintIterator* OffsetUintIterator(std.UintIterator* iterator, long _Off) {
         AdvanceUintIterator((ForwardIterator*)iterator, _Off);
         return iterator;
     }

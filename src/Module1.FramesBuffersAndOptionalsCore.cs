@@ -149,7 +149,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathHasContent(boost.filesystem.path* path) {
-        ushort* s = nlt((std.bp*)path);
+        ushort* s = nlt((std.WideStringValue*)path);
         ulong n = GetWideStringSize((std.WideString*)path);
         if (n > 2ul && (s[0] == '/' || s[0] == '\\') && (s[1] == '/' || s[1] == '\\') && s[2] != '/' && s[2] != '\\') {
             return true;
@@ -163,7 +163,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathIsValid(boost.filesystem.path* path) {
-        ushort* s = nlt((std.bp*)path);
+        ushort* s = nlt((std.WideStringValue*)path);
         ulong n = GetWideStringSize((std.WideString*)path);
         if (n > 2ul && s[1] == ':' && (s[2] == '/' || s[2] == '\\')) {
             return true;
@@ -258,8 +258,8 @@ internal partial class Module1 {
             _Count = GetWideStringSize(_Right) - _Roff;
         }
         ulong newSize = size + _Count;
-        ushort* source = nlt((std.bp*)_Right) + _Roff;
-        ushort* data = nlt((std.bp*)str);
+        ushort* source = nlt((std.WideStringValue*)_Right) + _Roff;
+        ushort* data = nlt((std.WideStringValue*)str);
         if (*(ulong*)((byte*)str + 24) < newSize) {
             ushort* buffer = (ushort*)@new((newSize + 1ul) * 2ul);
             memmove(buffer, data, size * 2ul);
@@ -511,18 +511,18 @@ internal partial class Module1 {
         *(ulong*)((byte*)iterator + 8) = _Off;
     }
 
-    internal static unsafe void AdvanceUlCore(BufferBase* iterator, long _Off) {
+    internal static unsafe void AdvanceBitIteratorCore(BufferBase* iterator, long _Off) {
         long bit = *(long*)((byte*)iterator + 8) + _Off;
         *(uint**)iterator += bit >> 5;
         *(long*)((byte*)iterator + 8) = bit & 31L;
     }
 
-    internal static unsafe long DistanceUlCore(BufferBase* left, BufferBase* _Right) {
+    internal static unsafe long DistanceBitIteratorCore(BufferBase* left, BufferBase* _Right) {
         return 32L * (*(uint**)left - *(uint**)_Right) + *(long*)((byte*)left + 8) - *(long*)((byte*)_Right + 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsUlBefore(BufferBase* left, BufferBase* _Right) {
+    internal static unsafe bool IsBitIteratorBefore(BufferBase* left, BufferBase* _Right) {
         return *(uint**)left < *(uint**)_Right || (*(uint**)left == *(uint**)_Right && *(ulong*)((byte*)left + 8) < *(ulong*)((byte*)_Right + 8));
     }
 

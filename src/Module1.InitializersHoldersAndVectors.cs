@@ -5,26 +5,26 @@ using std;
 
 internal partial class Module1
 {
-	internal unsafe static br* InitStringIterator(br* self, ushort* _Parg, _Container_base0* _Pstring)
+	internal unsafe static WideStringIterator* InitStringIterator(WideStringIterator* self, ushort* _Parg, _Container_base0* _Pstring)
 	{
-		SetStringPointer((ax*)self, _Parg, _Pstring);
+		SetStringPointer((WideStringConstIterator*)self, _Parg, _Pstring);
 		return self;
 	}
 
-	internal unsafe static ax* SetStringPointer(ax* self, ushort* _Parg, _Container_base0* _Pstring)
+	internal unsafe static WideStringConstIterator* SetStringPointer(WideStringConstIterator* self, ushort* _Parg, _Container_base0* _Pstring)
 	{
 		AdoptContainer((_Iterator_base0*)self, (void*)_Pstring);
 		*(long*)self = (long)_Parg;
 		return self;
 	}
 
-	internal unsafe static long PointerDistance(ax* self, ax* _Right)
+	internal unsafe static long PointerDistance(WideStringConstIterator* self, WideStringConstIterator* _Right)
 	{
 		ValidateIteratorPair(self, _Right);
 		return (long)(*(ulong*)self - *(ulong*)_Right) >> 1;
 	}
 
-	internal unsafe static void ValidateIteratorPair(ax* self, ax* _Right)
+	internal unsafe static void ValidateIteratorPair(WideStringConstIterator* self, WideStringConstIterator* _Right)
 	{
 	}
 
@@ -50,18 +50,18 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsEqualIterator(ax* self, ax* _Right)
+	internal unsafe static bool IsEqualIterator(WideStringConstIterator* self, WideStringConstIterator* _Right)
 	{
 		ValidateIteratorPair(self, _Right);
 		return *(ulong*)self == *(ulong*)_Right;
 	}
 
-	internal unsafe static ushort* GetStringPointer(br* self)
+	internal unsafe static ushort* GetStringPointer(WideStringIterator* self)
 	{
-		return ReadIteratorPointer((ax*)self);
+		return ReadIteratorPointer((WideStringConstIterator*)self);
 	}
 
-	internal unsafe static ushort* ReadIteratorPointer(ax* self)
+	internal unsafe static ushort* ReadIteratorPointer(WideStringConstIterator* self)
 	{
 		return (ushort*)(void*)(*(ulong*)self);
 	}
@@ -308,177 +308,177 @@ internal partial class Module1
 		return hds(self, _Ptr, GetCStringSize(_Ptr));
 	}
 
-	internal unsafe static ax* InitIteratorFromBuffer(WideString* self, ax* b)
+	internal unsafe static WideStringConstIterator* InitIteratorFromBuffer(WideString* self, WideStringConstIterator* b)
 	{
-		SetStringPointer(b, nlt((bp*)self), (_Container_base0*)self);
+		SetStringPointer(b, nlt((WideStringValue*)self), (_Container_base0*)self);
 		return b;
 	}
 
-	internal unsafe static boost.exception_detail.ly* ResetErrorInfoPointer(boost.exception_detail.ly* self)
+	internal unsafe static boost.exception_detail.ErrorInfoContainerHolder* ResetErrorInfoPointer(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseErrorInfo(boost.exception_detail.ly* self)
+	internal unsafe static void ReleaseErrorInfo(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		ihh(self);
 	}
 
-	internal unsafe static boost.exception_detail.ly* AssignErrorInfoHolder(boost.exception_detail.ly* self, boost.exception_detail.ly* x)
+	internal unsafe static boost.exception_detail.ErrorInfoContainerHolder* AssignErrorInfoHolder(boost.exception_detail.ErrorInfoContainerHolder* self, boost.exception_detail.ErrorInfoContainerHolder* x)
 	{
 		SetErrorInfoContainer(self, (boost.exception_detail.error_info_container*)(void*)(*(long*)x));
 		return self;
 	}
 
-	internal unsafe static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.ly* self)
+	internal unsafe static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		return (boost.exception_detail.error_info_container*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ly* self, boost.exception_detail.error_info_container* px)
+	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ErrorInfoContainerHolder* self, boost.exception_detail.error_info_container* px)
 	{
 		ihh(self);
 		*(long*)self = (long)px;
 		ihi(self);
 	}
 
-	internal unsafe static ma* ResetAcfHolderA(ma* self)
+	internal unsafe static AcfComponentFactoryHolder* ResetAcfComponentFactoryHolder(AcfComponentFactoryHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfHolderA(ma* self)
+	internal unsafe static void ReleaseAcfComponentFactoryHolder(AcfComponentFactoryHolder* self)
 	{
 		iiu(self);
 	}
 
-	internal unsafe static IACFComponentFactory** GetAcfComponentFactoryPointer(ma* self)
+	internal unsafe static IACFComponentFactory** GetAcfComponentFactoryPointer(AcfComponentFactoryHolder* self)
 	{
 		iiu(self);
 		return (IACFComponentFactory**)(void*)self;
 	}
 
-	internal unsafe static IACFComponentFactory* ReadAcfComponentFactory(ma* self)
+	internal unsafe static IACFComponentFactory* ReadAcfComponentFactory(AcfComponentFactoryHolder* self)
 	{
 		return (IACFComponentFactory*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static mc* ResetAcfStringHolder(mc* self)
+	internal unsafe static AcfStringHolder* ResetAcfStringHolder(AcfStringHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfStringHolder(mc* self)
+	internal unsafe static void ReleaseAcfStringHolder(AcfStringHolder* self)
 	{
 		iiv(self);
 	}
 
-	internal unsafe static IACFString** GetAcfStringPointer(mc* self)
+	internal unsafe static IACFString** GetAcfStringPointer(AcfStringHolder* self)
 	{
 		iiv(self);
 		return (IACFString**)(void*)self;
 	}
 
-	internal unsafe static IACFString* ReadAcfString(mc* self)
+	internal unsafe static IACFString* ReadAcfString(AcfStringHolder* self)
 	{
 		return (IACFString*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static me* ResetAcfDefinitionHolder(me* self)
+	internal unsafe static AcfDefinitionHolder* ResetAcfDefinitionHolder(AcfDefinitionHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfDefinitionHolder(me* self)
+	internal unsafe static void ReleaseAcfDefinitionHolder(AcfDefinitionHolder* self)
 	{
 		iix(self);
 	}
 
-	internal unsafe static IACFDefinition** GetAcfDefinitionPointer(me* self)
+	internal unsafe static IACFDefinition** GetAcfDefinitionPointer(AcfDefinitionHolder* self)
 	{
 		iix(self);
 		return (IACFDefinition**)(void*)self;
 	}
 
-	internal unsafe static mf* ResetAcfPluginHolder(mf* self)
+	internal unsafe static AcfPluginDefinitionHolder* ResetAcfPluginHolder(AcfPluginDefinitionHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfPluginHolder(mf* self)
+	internal unsafe static void ReleaseAcfPluginHolder(AcfPluginDefinitionHolder* self)
 	{
 		iiy(self);
 	}
 
-	internal unsafe static IACFPluginDefinition** GetAcfPluginDefinitionPointer(mf* self)
+	internal unsafe static IACFPluginDefinition** GetAcfPluginDefinitionPointer(AcfPluginDefinitionHolder* self)
 	{
 		iiy(self);
 		return (IACFPluginDefinition**)(void*)self;
 	}
 
-	internal unsafe static mh* ResetAcfComponentHolder(mh* self)
+	internal unsafe static AcfComponentDefinitionHolder* ResetAcfComponentHolder(AcfComponentDefinitionHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfComponentHolder(mh* self)
+	internal unsafe static void ReleaseAcfComponentHolder(AcfComponentDefinitionHolder* self)
 	{
 		iiz(self);
 	}
 
-	internal unsafe static IACFComponentDefinition** GetAcfComponentDefinitionPointer(mh* self)
+	internal unsafe static IACFComponentDefinition** GetAcfComponentDefinitionPointer(AcfComponentDefinitionHolder* self)
 	{
 		iiz(self);
 		return (IACFComponentDefinition**)(void*)self;
 	}
 
-	internal unsafe static mj* ResetAcfSingletonHolder(mj* self)
+	internal unsafe static AcfSingletonManagerHolder* ResetAcfSingletonHolder(AcfSingletonManagerHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfSingletonHolder(mj* self)
+	internal unsafe static void ReleaseAcfSingletonHolder(AcfSingletonManagerHolder* self)
 	{
 		ija(self);
 	}
 
-	internal unsafe static IACFSingletonManager** GetAcfSingletonManagerPointer(mj* self)
+	internal unsafe static IACFSingletonManager** GetAcfSingletonManagerPointer(AcfSingletonManagerHolder* self)
 	{
 		ija(self);
 		return (IACFSingletonManager**)(void*)self;
 	}
 
-	internal unsafe static ml* ResetAcfClassFactoryHolder(ml* self)
+	internal unsafe static AcfClassFactoryHolder* ResetAcfClassFactoryHolder(AcfClassFactoryHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfClassFactoryHolder(ml* self)
+	internal unsafe static void ReleaseAcfClassFactoryHolder(AcfClassFactoryHolder* self)
 	{
 		ijb(self);
 	}
 
-	internal unsafe static IACFClassFactory** GetAcfClassFactoryPointer(ml* self)
+	internal unsafe static IACFClassFactory** GetAcfClassFactoryPointer(AcfClassFactoryHolder* self)
 	{
 		ijb(self);
 		return (IACFClassFactory**)(void*)self;
 	}
 
-	internal unsafe static IACFClassFactory* ReadAcfClassFactory(ml* self)
+	internal unsafe static IACFClassFactory* ReadAcfClassFactory(AcfClassFactoryHolder* self)
 	{
 		return (IACFClassFactory*)(void*)(*(long*)self);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static boost.exception_detail.ly* AssignErrorInfoValue(boost.exception_detail.ly* self, boost.exception_detail.ly* x)
+	internal unsafe static boost.exception_detail.ErrorInfoContainerHolder* AssignErrorInfoValue(boost.exception_detail.ErrorInfoContainerHolder* self, boost.exception_detail.ErrorInfoContainerHolder* x)
 	{
 		*(long*)self = *(long*)x;
 		ihi(self);
@@ -640,29 +640,29 @@ internal partial class Module1
 		cna = GetSystemCategory();
 	}
 
-	internal unsafe static void ReleaseBinColumnBuffer(oc* self)
+	internal unsafe static void ReleaseBinColumnBuffer(BinColumnVector* self)
 	{
 		iqt(self);
 	}
 
-	internal unsafe static od* CopyBinColumnIterator(oc* self, od* b)
+	internal unsafe static BinColumnIterator* CopyBinColumnIterator(BinColumnVector* self, BinColumnIterator* b)
 	{
 		InitBinColumnIterator(b, (BinColumnData_t*)(void*)(*(long*)self), (_Container_base0*)self);
 		return b;
 	}
 
-	internal unsafe static BinColumnData_t* GetBinColumnDataPointer(od* self)
+	internal unsafe static BinColumnData_t* GetBinColumnDataPointer(BinColumnIterator* self)
 	{
 		return CopyBinColumnValue(ReadBinColumnIteratorPointer(self));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsNotEqualBinColumnIterator(oe* self, oe* _Right)
+	internal unsafe static bool IsNotEqualBinColumnIterator(BinColumnConstIterator* self, BinColumnConstIterator* _Right)
 	{
 		return !IsEqualBinIterator(self, _Right);
 	}
 
-	internal unsafe static void ReserveBinColumns(oc* self, ulong _Count)
+	internal unsafe static void ReserveBinColumns(BinColumnVector* self, ulong _Count)
 	{
 		if (irc(self) < _Count)
 		{
@@ -674,46 +674,46 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void NoOpBinColumnRange(oc* self, BinColumnData_t* _First, BinColumnData_t* _Last)
+	internal unsafe static void NoOpBinColumnRange(BinColumnVector* self, BinColumnData_t* _First, BinColumnData_t* _Last)
 	{
 	}
 
-	internal unsafe static of* PassThroughBinAllocator(of* self)
+	internal unsafe static BinColumnAllocator* PassThroughBinAllocator(BinColumnAllocator* self)
 	{
 		return self;
 	}
 
-	internal unsafe static og* InitBinColumnAllocator(og* self, of* _Right)
+	internal unsafe static BinColumnVectorValue* InitBinColumnAllocator(BinColumnVectorValue* self, BinColumnAllocator* _Right)
 	{
-		irk((oi*)self);
+		irk((BinColumnVectorCore*)self);
 		return self;
 	}
 
-	internal unsafe static oh* CopyBinColumnAllocator(og* self, oh* b)
+	internal unsafe static BinColumnVectorHolder* CopyBinColumnAllocator(BinColumnVectorValue* self, BinColumnVectorHolder* b)
 	{
 		ReleaseBinColumnVector(b);
 		return b;
 	}
 
-	internal unsafe static od* InitBinColumnIterator(od* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
+	internal unsafe static BinColumnIterator* InitBinColumnIterator(BinColumnIterator* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
 	{
-		InitBinIterator((oe*)self, _Parg, _Pvector);
+		InitBinIterator((BinColumnConstIterator*)self, _Parg, _Pvector);
 		return self;
 	}
 
-	internal unsafe static BinColumnData_t* ReadBinColumnIteratorPointer(od* self)
+	internal unsafe static BinColumnData_t* ReadBinColumnIteratorPointer(BinColumnIterator* self)
 	{
-		return ReadBinIteratorPointer((oe*)self);
+		return ReadBinIteratorPointer((BinColumnConstIterator*)self);
 	}
 
-	internal unsafe static od* AdvanceBinColumnIterator(od* self)
+	internal unsafe static BinColumnIterator* AdvanceBinColumnIterator(BinColumnIterator* self)
 	{
-		AdvanceBinIterator((oe*)self);
+		AdvanceBinIterator((BinColumnConstIterator*)self);
 		return self;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsEqualBinIterator(oe* self, oe* _Right)
+	internal unsafe static bool IsEqualBinIterator(BinColumnConstIterator* self, BinColumnConstIterator* _Right)
 	{
 		ValidateBinIteratorPair(self, _Right);
 		return *(ulong*)self == *(ulong*)_Right;
@@ -724,7 +724,7 @@ internal partial class Module1
 		return PassThroughBinValue(_Val);
 	}
 
-	internal unsafe static ulong ComputeBinGrowth(oc* self, ulong _Count)
+	internal unsafe static ulong ComputeBinGrowth(BinColumnVector* self, ulong _Count)
 	{
 		ulong num = irp(self);
 		long num2;
@@ -745,133 +745,133 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static oh* ReleaseBinColumnVector(oh* self)
+	internal unsafe static BinColumnVectorHolder* ReleaseBinColumnVector(BinColumnVectorHolder* self)
 	{
-		PassThroughBinAllocator((of*)self);
+		PassThroughBinAllocator((BinColumnAllocator*)self);
 		return self;
 	}
 
-	internal unsafe static void FreeBinColumnBlock(oh* self, BinColumnData_t* _Ptr, ulong _Count)
+	internal unsafe static void FreeBinColumnBlock(BinColumnVectorHolder* self, BinColumnData_t* _Ptr, ulong _Count)
 	{
-		FreeBinColumnStorage((of*)self, _Ptr, _Count);
+		FreeBinColumnStorage((BinColumnAllocator*)self, _Ptr, _Count);
 	}
 
-	internal unsafe static oe* InitBinIterator(oe* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
+	internal unsafe static BinColumnConstIterator* InitBinIterator(BinColumnConstIterator* self, BinColumnData_t* _Parg, _Container_base0* _Pvector)
 	{
 		*(long*)self = (long)_Parg;
 		AdoptContainer((_Iterator_base0*)self, (void*)_Pvector);
 		return self;
 	}
 
-	internal unsafe static BinColumnData_t* ReadBinIteratorPointer(oe* self)
+	internal unsafe static BinColumnData_t* ReadBinIteratorPointer(BinColumnConstIterator* self)
 	{
 		return (BinColumnData_t*)(void*)(*(ulong*)self);
 	}
 
-	internal unsafe static oe* AdvanceBinIterator(oe* self)
+	internal unsafe static BinColumnConstIterator* AdvanceBinIterator(BinColumnConstIterator* self)
 	{
 		*(long*)self = *(long*)self + 32L;
 		return self;
 	}
 
-	internal unsafe static void ValidateBinIteratorPair(oe* self, oe* _Right)
+	internal unsafe static void ValidateBinIteratorPair(BinColumnConstIterator* self, BinColumnConstIterator* _Right)
 	{
 	}
 
-	internal unsafe static void FreeBinColumnStorage(of* self, BinColumnData_t* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeBinColumnStorage(BinColumnAllocator* self, BinColumnData_t* _Ptr, ulong __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static BinColumnData_t* AllocateBinColumns(oh* self, ulong _Count)
+	internal unsafe static BinColumnData_t* AllocateBinColumns(BinColumnVectorHolder* self, ulong _Count)
 	{
-		return AllocateBinColumnStorage((of*)self, _Count);
+		return AllocateBinColumnStorage((BinColumnAllocator*)self, _Count);
 	}
 
-	internal unsafe static ulong GetBinColumnMaxSize(oh* self)
+	internal unsafe static ulong GetBinColumnMaxSize(BinColumnVectorHolder* self)
 	{
-		return GetBinAllocatorMaxSize((of*)self);
+		return GetBinAllocatorMaxSize((BinColumnAllocator*)self);
 	}
 
-	internal unsafe static BinColumnData_t* AllocateBinColumnStorage(of* self, ulong _Count)
+	internal unsafe static BinColumnData_t* AllocateBinColumnStorage(BinColumnAllocator* self, ulong _Count)
 	{
 		return AllocateBinColumnArray(_Count, null);
 	}
 
-	internal unsafe static ulong GetBinAllocatorMaxSize(of* _Al)
+	internal unsafe static ulong GetBinAllocatorMaxSize(BinColumnAllocator* _Al)
 	{
 		return ComputeBinAllocatorMax(_Al);
 	}
 
-	internal unsafe static ulong ComputeBinAllocatorMax(of* self)
+	internal unsafe static ulong ComputeBinAllocatorMax(BinColumnAllocator* self)
 	{
 		return 576460752303423487uL;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static nh* AssignNhHandle(nh* self, nh* rhs)
+	internal unsafe static AcfConsoleHolder* AssignAcfConsoleHolder(AcfConsoleHolder* self, AcfConsoleHolder* rhs)
 	{
 		*(long*)self = *(long*)rhs;
 		iwd(self);
 		return self;
 	}
 
-	internal unsafe static void ReleaseNhHandle(nh* self)
+	internal unsafe static void ReleaseAcfConsoleHolder(AcfConsoleHolder* self)
 	{
 		iwe(self);
 	}
 
-	internal unsafe static op* ResetAcfParametersHolder(op* self)
+	internal unsafe static AcfParametersXmlHolder* ResetAcfParametersHolder(AcfParametersXmlHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAcfParametersHolder(op* self)
+	internal unsafe static void ReleaseAcfParametersHolder(AcfParametersXmlHolder* self)
 	{
 		iwf(self);
 	}
 
-	internal unsafe static IACFParametersXML** GetAcfParametersXmlPointer(op* self)
+	internal unsafe static IACFParametersXML** GetAcfParametersXmlPointer(AcfParametersXmlHolder* self)
 	{
 		iwf(self);
 		return (IACFParametersXML**)(void*)self;
 	}
 
-	internal unsafe static IACFParametersXML* ReadAcfParametersXml(op* self)
+	internal unsafe static IACFParametersXML* ReadAcfParametersXml(AcfParametersXmlHolder* self)
 	{
 		return (IACFParametersXML*)(void*)(*(long*)self);
 	}
 
-	internal unsafe static oq* ResetMediaContainerHolder(oq* self)
+	internal unsafe static MediaContainerHolder* ResetMediaContainerHolder(MediaContainerHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseMediaContainerHolder(oq* self)
+	internal unsafe static void ReleaseMediaContainerHolder(MediaContainerHolder* self)
 	{
 		iwg(self);
 	}
 
-	internal unsafe static IMediaContainer** GetMediaContainerPointer(oq* self)
+	internal unsafe static IMediaContainer** GetMediaContainerPointer(MediaContainerHolder* self)
 	{
 		iwg(self);
 		return (IMediaContainer**)(void*)self;
 	}
 
-	internal unsafe static ou* ResetSampleMappingHolder(ou* self)
+	internal unsafe static SampleMappingHolder* ResetSampleMappingHolder(SampleMappingHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseSampleMappingHolder(ou* self)
+	internal unsafe static void ReleaseSampleMappingHolder(SampleMappingHolder* self)
 	{
 		iwh(self);
 	}
 
-	internal unsafe static ISampleMapping** GetSampleMappingPointer(ou* self)
+	internal unsafe static ISampleMapping** GetSampleMappingPointer(SampleMappingHolder* self)
 	{
 		iwh(self);
 		return (ISampleMapping**)(void*)self;
@@ -882,17 +882,17 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void ConstructBinColumnsCopy(oh* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
+	internal unsafe static void ConstructBinColumnsCopy(BinColumnVectorHolder* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
 	{
-		ConstructBinColumnCopy((of*)self, _Ptr, PassThroughBinArg(b));
+		ConstructBinColumnCopy((BinColumnAllocator*)self, _Ptr, PassThroughBinArg(b));
 	}
 
-	internal unsafe static void ConstructBinColumnsMove(oh* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
+	internal unsafe static void ConstructBinColumnsMove(BinColumnVectorHolder* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
 	{
-		ConstructBinColumnMove((of*)self, _Ptr, PassThroughBinSource(b));
+		ConstructBinColumnMove((BinColumnAllocator*)self, _Ptr, PassThroughBinSource(b));
 	}
 
-	internal unsafe static void UninitializedFillBinColumns(BinColumnData_t* _First, BinColumnData_t* _Last, oh* _Al)
+	internal unsafe static void UninitializedFillBinColumns(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnVectorHolder* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag result = MakeBinIteratorTag(_First, _Last);
 		ivz(_First, _Last, _Al, result);
@@ -926,7 +926,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructBinColumnCopy(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
+	internal unsafe static void ConstructBinColumnCopy(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
 		iwp(_Al, _Ptr, PassThroughBinArg(self));
 	}
@@ -936,7 +936,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructBinColumnMove(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
+	internal unsafe static void ConstructBinColumnMove(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
 		iwp(_Al, _Ptr, PassThroughBinSource(self));
 	}
@@ -946,9 +946,9 @@ internal partial class Module1
 		return default(_Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static void DestroyBinColumnAt(oh* self, BinColumnData_t* _Ptr)
+	internal unsafe static void DestroyBinColumnAt(BinColumnVectorHolder* self, BinColumnData_t* _Ptr)
 	{
-		DestroyBinColumnStorage((of*)self, _Ptr);
+		DestroyBinColumnStorage((BinColumnAllocator*)self, _Ptr);
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinSourceValue(BinColumnData_t* _Src)
@@ -956,7 +956,7 @@ internal partial class Module1
 		return _Src;
 	}
 
-	internal unsafe static BinColumnData_t* CopyBinColumnRange(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, oh* _Al)
+	internal unsafe static BinColumnData_t* CopyBinColumnRange(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, BinColumnVectorHolder* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag comparand = MakeBinIteratorTag(_First, _Dest);
 		return iww(_First, _Last, _Dest, _Al, ZeroBinPointer(_First), comparand);
@@ -968,7 +968,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void DestroyBinColumnStorage(of* _Al, BinColumnData_t* _Ptr)
+	internal unsafe static void DestroyBinColumnStorage(BinColumnAllocator* _Al, BinColumnData_t* _Ptr)
 	{
 		NoOpDestroyBinColumn(_Al, _Ptr);
 	}
@@ -978,13 +978,13 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static void NoOpDestroyBinColumn(of* self, BinColumnData_t* _Ptr)
+	internal unsafe static void NoOpDestroyBinColumn(BinColumnAllocator* self, BinColumnData_t* _Ptr)
 	{
 	}
 
-	internal unsafe static void ConstructBinColumnFromValue(oh* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
+	internal unsafe static void ConstructBinColumnFromValue(BinColumnVectorHolder* self, BinColumnData_t* _Ptr, BinColumnData_t* b)
 	{
-		ConstructBinColumnItem((of*)self, _Ptr, PassThroughBinItem(b));
+		ConstructBinColumnItem((BinColumnAllocator*)self, _Ptr, PassThroughBinItem(b));
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinItem(BinColumnData_t* _Arg)
@@ -992,7 +992,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructBinColumnItem(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
+	internal unsafe static void ConstructBinColumnItem(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
 		iwp(_Al, _Ptr, PassThroughBinItem(self));
 	}
@@ -1184,36 +1184,36 @@ internal partial class Module1
 		dlq = dnk;
 	}
 
-	internal unsafe static nh* ResetNhHandle(nh* self)
+	internal unsafe static AcfConsoleHolder* ResetAcfConsoleHolder(AcfConsoleHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static IACFConsole** GetAcfConsolePointer(nh* self)
+	internal unsafe static IACFConsole** GetAcfConsolePointer(AcfConsoleHolder* self)
 	{
 		iwe(self);
 		return (IACFConsole**)(void*)self;
 	}
 
-	internal unsafe static ps* ResetAafFileHolder(ps* self)
+	internal unsafe static AafFileHolder* ResetAafFileHolder(AafFileHolder* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal unsafe static void ReleaseAafFileHolder(ps* self)
+	internal unsafe static void ReleaseAafFileHolder(AafFileHolder* self)
 	{
 		jcf(self);
 	}
 
-	internal unsafe static IAAFFile** GetAafFilePointer(ps* self)
+	internal unsafe static IAAFFile** GetAafFilePointer(AafFileHolder* self)
 	{
 		jcf(self);
 		return (IAAFFile**)(void*)self;
 	}
 
-	internal unsafe static IAAFFile* ReadAafFile(ps* self)
+	internal unsafe static IAAFFile* ReadAafFile(AafFileHolder* self)
 	{
 		return (IAAFFile*)(void*)(*(long*)self);
 	}
@@ -1373,27 +1373,27 @@ internal partial class Module1
 		dvd = dwv;
 	}
 
-	internal unsafe static void ReleaseAmaStringBuffer(py* self)
+	internal unsafe static void ReleaseArriRawVector(ArriRawVector* self)
 	{
 		jht(self);
 	}
 
-	internal unsafe static ARRIRAW** GetArriRawPointerAt(py* self, ulong _Pos)
+	internal unsafe static ARRIRAW** GetArriRawPointerAt(ArriRawVector* self, ulong _Pos)
 	{
 		return (ARRIRAW**)(void*)(*(long*)self + (long)(_Pos * 8));
 	}
 
-	internal unsafe static void ReleaseAmaStringStorage(pz* self)
+	internal unsafe static void ReleaseAmaStringStorage(AmaStringVector* self)
 	{
 		jia(self);
 	}
 
-	internal unsafe static AMAString* GetAmaStringPointerAt(pz* self, ulong _Pos)
+	internal unsafe static AMAString* GetAmaStringPointerAt(AmaStringVector* self, ulong _Pos)
 	{
 		return (AMAString*)(void*)(*(long*)self + (long)(_Pos * 24));
 	}
 
-	internal unsafe static void ReserveArriRawPointers(py* self, ulong _Count)
+	internal unsafe static void ReserveArriRawPointers(ArriRawVector* self, ulong _Count)
 	{
 		if (jif(self) < _Count)
 		{
@@ -1405,28 +1405,28 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void NoOpArriRawRange(py* self, ARRIRAW** _First, ARRIRAW** _Last)
+	internal unsafe static void NoOpArriRawRange(ArriRawVector* self, ARRIRAW** _First, ARRIRAW** _Last)
 	{
 	}
 
-	internal unsafe static qa* PassThroughArriRawAllocator(qa* self)
+	internal unsafe static ArriRawAllocator* PassThroughArriRawAllocator(ArriRawAllocator* self)
 	{
 		return self;
 	}
 
-	internal unsafe static qb* InitArriRawVectorAllocator(qb* self, qa* _Right)
+	internal unsafe static ArriRawVectorValue* InitArriRawVectorAllocator(ArriRawVectorValue* self, ArriRawAllocator* _Right)
 	{
-		jim((qg*)self);
+		jim((ArriRawVectorCore*)self);
 		return self;
 	}
 
-	internal unsafe static qc* CopyArriRawVectorAllocator(qb* self, qc* b)
+	internal unsafe static ArriRawVectorHolder* CopyArriRawVectorAllocator(ArriRawVectorValue* self, ArriRawVectorHolder* b)
 	{
 		ReleaseArriRawVectorAllocator(b);
 		return b;
 	}
 
-	internal unsafe static void ReserveAmaStrings(pz* self, ulong _Count)
+	internal unsafe static void ReserveAmaStrings(AmaStringVector* self, ulong _Count)
 	{
 		if (jin(self) < _Count)
 		{
@@ -1438,28 +1438,28 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void NoOpAmaStringRange(pz* self, AMAString* _First, AMAString* _Last)
+	internal unsafe static void NoOpAmaStringRange(AmaStringVector* self, AMAString* _First, AMAString* _Last)
 	{
 	}
 
-	internal unsafe static qd* PassThroughAmaAllocator(qd* self)
+	internal unsafe static AmaStringAllocator* PassThroughAmaAllocator(AmaStringAllocator* self)
 	{
 		return self;
 	}
 
-	internal unsafe static qe* InitAmaStringVectorAllocator(qe* self, qd* _Right)
+	internal unsafe static AmaStringVectorValue* InitAmaStringVectorAllocator(AmaStringVectorValue* self, AmaStringAllocator* _Right)
 	{
-		jiv((qh*)self);
+		jiv((AmaStringVectorCore*)self);
 		return self;
 	}
 
-	internal unsafe static qf* CopyAmaStringVectorAllocator(qe* self, qf* b)
+	internal unsafe static AmaStringVectorHolder* CopyAmaStringVectorAllocator(AmaStringVectorValue* self, AmaStringVectorHolder* b)
 	{
 		ReleaseAmaStringVectorAllocator(b);
 		return b;
 	}
 
-	internal unsafe static ulong ComputeArriRawGrowth(py* self, ulong _Count)
+	internal unsafe static ulong ComputeArriRawGrowth(ArriRawVector* self, ulong _Count)
 	{
 		ulong num = jiw(self);
 		long num2;
@@ -1480,18 +1480,18 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static qc* ReleaseArriRawVectorAllocator(qc* self)
+	internal unsafe static ArriRawVectorHolder* ReleaseArriRawVectorAllocator(ArriRawVectorHolder* self)
 	{
-		PassThroughArriRawAllocator((qa*)self);
+		PassThroughArriRawAllocator((ArriRawAllocator*)self);
 		return self;
 	}
 
-	internal unsafe static void FreeArriRawBlock(qc* self, ARRIRAW** _Ptr, ulong _Count)
+	internal unsafe static void FreeArriRawBlock(ArriRawVectorHolder* self, ARRIRAW** _Ptr, ulong _Count)
 	{
-		FreeArriRawStorage((qa*)self, _Ptr, _Count);
+		FreeArriRawStorage((ArriRawAllocator*)self, _Ptr, _Count);
 	}
 
-	internal unsafe static ulong ComputeAmaStringGrowth(pz* self, ulong _Count)
+	internal unsafe static ulong ComputeAmaStringGrowth(AmaStringVector* self, ulong _Count)
 	{
 		ulong num = jja(self);
 		long num2;
@@ -1512,39 +1512,39 @@ internal partial class Module1
 		return num;
 	}
 
-	internal unsafe static qf* ReleaseAmaStringVectorAllocator(qf* self)
+	internal unsafe static AmaStringVectorHolder* ReleaseAmaStringVectorAllocator(AmaStringVectorHolder* self)
 	{
-		PassThroughAmaAllocator((qd*)self);
+		PassThroughAmaAllocator((AmaStringAllocator*)self);
 		return self;
 	}
 
-	internal unsafe static void FreeAmaStringBlock(qf* self, AMAString* _Ptr, ulong _Count)
+	internal unsafe static void FreeAmaStringBlock(AmaStringVectorHolder* self, AMAString* _Ptr, ulong _Count)
 	{
-		FreeAmaStringStorage((qd*)self, _Ptr, _Count);
+		FreeAmaStringStorage((AmaStringAllocator*)self, _Ptr, _Count);
 	}
 
-	internal unsafe static void FreeArriRawStorage(qa* self, ARRIRAW** _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeArriRawStorage(ArriRawAllocator* self, ARRIRAW** _Ptr, ulong __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static ARRIRAW** AllocateArriRawPointers(qc* self, ulong _Count)
+	internal unsafe static ARRIRAW** AllocateArriRawPointers(ArriRawVectorHolder* self, ulong _Count)
 	{
-		return AllocateArriRawPointers((qa*)self, _Count);
+		return AllocateArriRawPointers((ArriRawAllocator*)self, _Count);
 	}
 
-	internal unsafe static ulong GetArriRawMaxSize(qc* self)
+	internal unsafe static ulong GetArriRawMaxSize(ArriRawVectorHolder* self)
 	{
-		return MaxSizeOfQa((qa*)self);
+		return GetArriRawAllocatorMaxSize((ArriRawAllocator*)self);
 	}
 
-	internal unsafe static void FreeAmaStringStorage(qd* self, AMAString* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeAmaStringStorage(AmaStringAllocator* self, AMAString* _Ptr, ulong __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static AMAString* AllocateAmaStrings(qf* self, ulong _Count)
+	internal unsafe static AMAString* AllocateAmaStrings(AmaStringVectorHolder* self, ulong _Count)
 	{
-		return AllocateAmaStrings((qd*)self, _Count);
+		return AllocateAmaStrings((AmaStringAllocator*)self, _Count);
 	}
 }

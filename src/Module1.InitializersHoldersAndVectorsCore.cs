@@ -50,7 +50,7 @@ internal partial class Module1
 		return (ulong)(end - _First);
 	}
 
-	internal unsafe static ushort* nlt(bp* self)
+	internal unsafe static ushort* nlt(WideStringValue* self)
 	{
 		return (*(ulong*)((byte*)self + 24) < 8uL) ? (ushort*)self : *(ushort**)self;
 	}
@@ -66,7 +66,7 @@ internal partial class Module1
 	internal unsafe static WideString* hni(WideString* self, WideString* _Right)
 	{
 		hni(self);
-		return hyk(self, nlt((bp*)_Right), GetWideStringSize(_Right));
+		return hyk(self, nlt((WideStringValue*)_Right), GetWideStringSize(_Right));
 	}
 
 	internal unsafe static void hnj(WideString* self)
@@ -92,7 +92,7 @@ internal partial class Module1
 			*(ushort**)self = buffer;
 			*(ulong*)((byte*)self + 24) = _Count;
 		}
-		ushort* data = nlt((bp*)self);
+		ushort* data = nlt((WideStringValue*)self);
 		memmove(data, _Ptr, _Count * 2);
 		data[_Count] = 0;
 		*(ulong*)((byte*)self + 16) = _Count;
@@ -119,7 +119,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void ihh(boost.exception_detail.ly* self)
+	internal unsafe static void ihh(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		void* px = *(void**)self;
 		if (px != null)
@@ -128,7 +128,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ihi(boost.exception_detail.ly* self)
+	internal unsafe static void ihi(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		void* px = *(void**)self;
 		if (px != null)
@@ -146,42 +146,42 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iiu(ma* self)
+	internal unsafe static void iiu(AcfComponentFactoryHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiv(mc* self)
+	internal unsafe static void iiv(AcfStringHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iix(me* self)
+	internal unsafe static void iix(AcfDefinitionHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiy(mf* self)
+	internal unsafe static void iiy(AcfPluginDefinitionHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiz(mh* self)
+	internal unsafe static void iiz(AcfComponentDefinitionHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void ija(mj* self)
+	internal unsafe static void ija(AcfSingletonManagerHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void ijb(ml* self)
+	internal unsafe static void ijb(AcfClassFactoryHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwd(nh* self)
+	internal unsafe static void iwd(AcfConsoleHolder* self)
 	{
 		void* console = *(void**)self;
 		if (console != null)
@@ -190,27 +190,27 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iwe(nh* self)
+	internal unsafe static void iwe(AcfConsoleHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwf(op* self)
+	internal unsafe static void iwf(AcfParametersXmlHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwg(oq* self)
+	internal unsafe static void iwg(MediaContainerHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwh(ou* self)
+	internal unsafe static void iwh(SampleMappingHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void jcf(ps* self)
+	internal unsafe static void jcf(AafFileHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
@@ -223,46 +223,46 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iqt(oc* self)
+	internal unsafe static void iqt(BinColumnVector* self)
 	{
 		BinColumnData_t* first = *(BinColumnData_t**)self;
 		if (first != null)
 		{
-			UninitializedFillBinColumns(first, *(BinColumnData_t**)((byte*)self + 8), (oh*)self);
-			FreeBinColumnBlock((oh*)self, first, irp(self));
+			UninitializedFillBinColumns(first, *(BinColumnData_t**)((byte*)self + 8), (BinColumnVectorHolder*)self);
+			FreeBinColumnBlock((BinColumnVectorHolder*)self, first, irp(self));
 		}
-		irk((oi*)self);
+		irk((BinColumnVectorCore*)self);
 	}
 
-	internal unsafe static ulong ird(oc* self)
+	internal unsafe static ulong ird(BinColumnVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 5);
 	}
 
-	internal unsafe static ulong irp(oc* self)
+	internal unsafe static ulong irp(BinColumnVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 5);
 	}
 
-	internal unsafe static ulong irc(oc* self)
+	internal unsafe static ulong irc(BinColumnVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 5);
 	}
 
-	internal unsafe static ulong ire(oc* self)
+	internal unsafe static ulong ire(BinColumnVector* self)
 	{
-		return GetBinColumnMaxSize((oh*)self);
+		return GetBinColumnMaxSize((BinColumnVectorHolder*)self);
 	}
 
-	internal unsafe static void irh(oc* self)
+	internal unsafe static void irh(BinColumnVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void irg(oc* self, ulong _Count)
+	internal unsafe static void irg(BinColumnVector* self, ulong _Count)
 	{
-		BinColumnData_t* ptr = AllocateBinColumns((oh*)self, _Count);
-		CopyBinColumnRange(*(BinColumnData_t**)self, *(BinColumnData_t**)((byte*)self + 8), ptr, (oh*)self);
+		BinColumnData_t* ptr = AllocateBinColumns((BinColumnVectorHolder*)self, _Count);
+		CopyBinColumnRange(*(BinColumnData_t**)self, *(BinColumnData_t**)((byte*)self + 8), ptr, (BinColumnVectorHolder*)self);
 		ulong size = ird(self);
 		iqt(self);
 		*(BinColumnData_t**)((byte*)self + 16) = ptr + _Count;
@@ -270,12 +270,12 @@ internal partial class Module1
 		*(BinColumnData_t**)self = ptr;
 	}
 
-	internal unsafe static void irk(oi* self)
+	internal unsafe static void irk(BinColumnVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}
 
-	internal unsafe static void ivz(BinColumnData_t* _First, BinColumnData_t* _Last, oh* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void ivz(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnVectorHolder* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; _First++)
 		{
@@ -283,7 +283,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static BinColumnData_t* iww(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, oh* _Al, BinColumnData_t* hint, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static BinColumnData_t* iww(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, BinColumnVectorHolder* _Al, BinColumnData_t* hint, _Nonscalar_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; _First++, _Dest++)
 		{
@@ -292,50 +292,50 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void iwp(of* _Al, BinColumnData_t* _Ptr, BinColumnData_t* _Val)
+	internal unsafe static void iwp(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* _Val)
 	{
 		*_Ptr = *_Val;
 	}
 
-	internal unsafe static void jht(py* self)
+	internal unsafe static void jht(ArriRawVector* self)
 	{
 		ARRIRAW** first = *(ARRIRAW***)self;
 		if (first != null)
 		{
-			FreeArriRawBlock((qc*)self, first, jiw(self));
+			FreeArriRawBlock((ArriRawVectorHolder*)self, first, jiw(self));
 		}
-		jim((qg*)self);
+		jim((ArriRawVectorCore*)self);
 	}
 
-	internal unsafe static ulong jhg(py* self)
+	internal unsafe static ulong jhg(ArriRawVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong jiw(py* self)
+	internal unsafe static ulong jiw(ArriRawVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong jif(py* self)
+	internal unsafe static ulong jif(ArriRawVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 3);
 	}
 
-	internal unsafe static ulong jig(py* self)
+	internal unsafe static ulong jig(ArriRawVector* self)
 	{
-		return GetArriRawMaxSize((qc*)self);
+		return GetArriRawMaxSize((ArriRawVectorHolder*)self);
 	}
 
-	internal unsafe static void jij(py* self)
+	internal unsafe static void jij(ArriRawVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void jii(py* self, ulong _Count)
+	internal unsafe static void jii(ArriRawVector* self, ulong _Count)
 	{
 		ulong size = jhg(self);
-		ARRIRAW** ptr = AllocateArriRawPointers((qc*)self, _Count);
+		ARRIRAW** ptr = AllocateArriRawPointers((ArriRawVectorHolder*)self, _Count);
 		memmove(ptr, *(void**)self, size * 8);
 		jht(self);
 		*(ARRIRAW***)((byte*)self + 16) = ptr + _Count;
@@ -343,17 +343,17 @@ internal partial class Module1
 		*(ARRIRAW***)self = ptr;
 	}
 
-	internal unsafe static void jim(qg* self)
+	internal unsafe static void jim(ArriRawVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}
 
-	internal unsafe static ulong MaxSizeOfQa(qa* self)
+	internal unsafe static ulong GetArriRawAllocatorMaxSize(ArriRawAllocator* self)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static ARRIRAW** AllocateArriRawPointers(qa* self, ulong _Count)
+	internal unsafe static ARRIRAW** AllocateArriRawPointers(ArriRawAllocator* self, ulong _Count)
 	{
 		void* destination = null;
 		if (_Count != 0L)
@@ -370,7 +370,7 @@ internal partial class Module1
 		return (ARRIRAW**)destination;
 	}
 
-	internal unsafe static void jia(pz* self)
+	internal unsafe static void jia(AmaStringVector* self)
 	{
 		AMAString* first = *(AMAString**)self;
 		if (first != null)
@@ -379,39 +379,39 @@ internal partial class Module1
 			{
 				DestroyString(item);
 			}
-			FreeAmaStringBlock((qf*)self, first, jja(self));
+			FreeAmaStringBlock((AmaStringVectorHolder*)self, first, jja(self));
 		}
-		jiv((qh*)self);
+		jiv((AmaStringVectorCore*)self);
 	}
 
-	internal unsafe static ulong jhn(pz* self)
+	internal unsafe static ulong jhn(AmaStringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) / 24);
 	}
 
-	internal unsafe static ulong jja(pz* self)
+	internal unsafe static ulong jja(AmaStringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) / 24);
 	}
 
-	internal unsafe static ulong jin(pz* self)
+	internal unsafe static ulong jin(AmaStringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) / 24);
 	}
 
-	internal unsafe static ulong jio(pz* self)
+	internal unsafe static ulong jio(AmaStringVector* self)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static void jis(pz* self)
+	internal unsafe static void jis(AmaStringVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void jir(pz* self, ulong _Count)
+	internal unsafe static void jir(AmaStringVector* self, ulong _Count)
 	{
-		AMAString* ptr = AllocateAmaStrings((qf*)self, _Count);
+		AMAString* ptr = AllocateAmaStrings((AmaStringVectorHolder*)self, _Count);
 		for (AMAString* item = *(AMAString**)self, dest = ptr; item != *(AMAString**)((byte*)self + 8); item++, dest++)
 		{
 			CopyString(dest, item);
@@ -423,12 +423,12 @@ internal partial class Module1
 		*(AMAString**)self = ptr;
 	}
 
-	internal unsafe static void jiv(qh* self)
+	internal unsafe static void jiv(AmaStringVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}
 
-	internal unsafe static AMAString* AllocateAmaStrings(qd* self, ulong _Count)
+	internal unsafe static AMAString* AllocateAmaStrings(AmaStringAllocator* self, ulong _Count)
 	{
 		void* destination = null;
 		if (_Count != 0L)

@@ -256,7 +256,7 @@ internal partial class Module1
 
 	internal unsafe static std.BufferBase* ClearBufferBase(std.BufferBase* self)
 	{
-		ResetUlCore(self);
+		ResetBitIteratorCore(self);
 		return self;
 	}
 
@@ -374,9 +374,9 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static boost.OptionalHolder* ConstructNonOwningHolder(boost.OptionalHolder* self, boost.io.uv** value, boost.io.uq.No_Op* op)
+	internal unsafe static boost.OptionalHolder* ConstructNonOwningHolder(boost.OptionalHolder* self, boost.io.uv** value, boost.io.uq.No_Op* AcfParametersXmlHolder)
 	{
-		ConstructNonOwningSharedPointer((boost.OptionalBase*)self, *value, *op);
+		ConstructNonOwningSharedPointer((boost.OptionalBase*)self, *value, *AcfParametersXmlHolder);
 		return self;
 	}
 
@@ -394,7 +394,7 @@ internal partial class Module1
 
 	internal unsafe static std.BufferBase* ReleaseBufferBase(std.BufferBase* self)
 	{
-		ResetUlCore(self);
+		ResetBitIteratorCore(self);
 		return self;
 	}
 
@@ -490,7 +490,7 @@ internal partial class Module1
 
 	internal unsafe static ulong FindStringOffset(std.WideString* self, std.WideString* _Right, ulong _Off)
 	{
-		return FindWideSubstring(self, nlt((std.bp*)_Right), _Off, GetWideStringSize(_Right));
+		return FindWideSubstring(self, nlt((std.WideStringValue*)_Right), _Off, GetWideStringSize(_Right));
 	}
 
 	internal unsafe static void ClearStringVector(std.StringVector* self)
@@ -547,13 +547,13 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static std.wd* ConstructStringVectorValue(std.wd* self, std.StringAllocator* allocator)
+	internal unsafe static std.StringVectorValue* ConstructStringVectorValue(std.StringVectorValue* self, std.StringAllocator* allocator)
 	{
-		InitializeStringVectorCore((std.wf*)self);
+		InitializeStringVectorCore((std.StringVectorCore*)self);
 		return self;
 	}
 
-	internal unsafe static std.StringVectorHolder* ForwardVectorHolder(std.wd* self, std.StringVectorHolder* holder)
+	internal unsafe static std.StringVectorHolder* ForwardVectorHolder(std.StringVectorValue* self, std.StringVectorHolder* holder)
 	{
 		InitializeVectorHolder(holder);
 		return holder;
@@ -763,12 +763,12 @@ internal partial class Module1
 		return *(GT_String***)self;
 	}
 
-	internal unsafe static void SortStrings(GT_String** _First, GT_String** _Last, std.lu _Pred)
+	internal unsafe static void SortStrings(GT_String** _First, GT_String** _Last, std.StringPointerComparer _Pred)
 	{
 		SortStringHeap(ForwardStringSource(_First), ForwardStringSource(_Last), _Pred);
 	}
 
-	internal unsafe static void SortStringsWithPredicate(GT_String** _First, GT_String** _Last, std.lu _Pred)
+	internal unsafe static void SortStringsWithPredicate(GT_String** _First, GT_String** _Last, std.StringPointerComparer _Pred)
 	{
 		InsertionSortStrings(_First, _Last, _Pred, NullStringPointer(_First));
 	}
@@ -779,7 +779,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool StringPointerLess(std.lu* self, GT_String** _Left, GT_String** _Right)
+	internal unsafe static bool StringPointerLess(std.StringPointerComparer* self, GT_String** _Left, GT_String** _Right)
 	{
 		return *(ulong*)_Left < *(ulong*)_Right;
 	}
@@ -804,7 +804,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void SortStringRange(GT_String** _First, GT_String** _Last, std.lu _Pred)
+	internal unsafe static void SortStringRange(GT_String** _First, GT_String** _Last, std.StringPointerComparer _Pred)
 	{
 		PopStringHeap(ForwardStringSource(_First), ForwardStringSource(_Last), _Pred, NullStringPointer(_First));
 	}

@@ -147,7 +147,7 @@ internal partial class Module1
 		ReleaseSharedCount((boost.detail.shared_count*)((byte*)self + 8));
 	}
 
-	internal unsafe static void ResetUlCore(std.BufferBase* self)
+	internal unsafe static void ResetBitIteratorCore(std.BufferBase* self)
 	{
 		*(long*)self = 0L;
 		*(long*)((byte*)self + 8) = 0L;
@@ -188,7 +188,7 @@ internal partial class Module1
 	internal unsafe static ulong FindWideSubstring(std.WideString* self, ushort* _Ptr, ulong _Off, ulong _Count)
 	{
 		ulong size = GetWideStringSize(self);
-		ushort* data = nlt((std.bp*)self);
+		ushort* data = nlt((std.WideStringValue*)self);
 		for (ulong pos = _Off; pos <= size && _Count <= size - pos; pos++)
 		{
 			ulong i = 0;
@@ -264,7 +264,7 @@ internal partial class Module1
 		*(GT_String***)self = ptr;
 	}
 
-	internal unsafe static void InitializeStringVectorCore(std.wf* self)
+	internal unsafe static void InitializeStringVectorCore(std.StringVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}
@@ -286,7 +286,7 @@ internal partial class Module1
 		return CopyStringsCore(_First, _Last, _Dest, tag);
 	}
 
-	internal unsafe static void SortStringHeap(GT_String** _First, GT_String** _Last, std.lu _Pred)
+	internal unsafe static void SortStringHeap(GT_String** _First, GT_String** _Last, std.StringPointerComparer _Pred)
 	{
 		for (; _Last - _First > 1; _Last--)
 		{
@@ -294,7 +294,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void InsertionSortStrings(GT_String** _First, GT_String** _Last, std.lu _Pred, GT_String** hint)
+	internal unsafe static void InsertionSortStrings(GT_String** _First, GT_String** _Last, std.StringPointerComparer _Pred, GT_String** hint)
 	{
 		for (GT_String** next = _First + 1; next < _Last; next++)
 		{
@@ -312,7 +312,7 @@ internal partial class Module1
 		*_Right = value;
 	}
 
-	internal unsafe static void PopStringHeap(GT_String** _First, GT_String** _Last, std.lu _Pred, GT_String** hint)
+	internal unsafe static void PopStringHeap(GT_String** _First, GT_String** _Last, std.StringPointerComparer _Pred, GT_String** hint)
 	{
 		long count = _Last - _First - 1;
 		if (count < 1)

@@ -176,79 +176,79 @@ internal struct evp_cipher_st { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct ma { private long data; }
+internal struct AcfComponentFactoryHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct mc { private long data; }
+internal struct AcfStringHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct me { private long data; }
+internal struct AcfDefinitionHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct mf { private long data; }
+internal struct AcfPluginDefinitionHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct mh { private long data; }
+internal struct AcfComponentDefinitionHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct mj { private long data; }
+internal struct AcfSingletonManagerHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct ml { private long data; }
+internal struct AcfClassFactoryHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct nh { private long data; }
+internal struct AcfConsoleHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct oc { private long data; }
+internal struct BinColumnVector { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct od { private long data; }
+internal struct BinColumnIterator { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct oe { private long data; }
+internal struct BinColumnConstIterator { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct of { private long data; }
+internal struct BinColumnAllocator { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct og { private long data; }
+internal struct BinColumnVectorValue { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct oh { private long data; }
+internal struct BinColumnVectorHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct oi { private long data; }
+internal struct BinColumnVectorCore { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct op { private long data; }
+internal struct AcfParametersXmlHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct oq { private long data; }
+internal struct MediaContainerHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct ou { private long data; }
+internal struct SampleMappingHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct ps { private long data; }
+internal struct AafFileHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
@@ -260,43 +260,43 @@ internal struct pthread_mutexattr_t_ { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct py { private long data; }
+internal struct ArriRawVector { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct pz { private long data; }
+internal struct AmaStringVector { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qa { private long data; }
+internal struct ArriRawAllocator { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qb { private long data; }
+internal struct ArriRawVectorValue { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qc { private long data; }
+internal struct ArriRawVectorHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qd { private long data; }
+internal struct AmaStringAllocator { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qe { private long data; }
+internal struct AmaStringVectorValue { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qf { private long data; }
+internal struct AmaStringVectorHolder { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qg { private long data; }
+internal struct ArriRawVectorCore { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]
-internal struct qh { private long data; }
+internal struct AmaStringVectorCore { private long data; }
 
 [StructLayout(LayoutKind.Sequential)]
 [NativeCppClass]

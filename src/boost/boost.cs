@@ -72,7 +72,7 @@ namespace boost.exception_detail
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct ly { private long data; }
+    internal struct ErrorInfoContainerHolder { private long data; }
 }
 
 namespace boost.filesystem

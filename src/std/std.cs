@@ -230,7 +230,7 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct ax { private long data; }
+    internal struct WideStringConstIterator { private long data; }
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
@@ -246,11 +246,11 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct bp { private long data; }
+    internal struct WideStringValue { private long data; }
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct br { private long data; }
+    internal struct WideStringIterator { private long data; }
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
@@ -285,13 +285,13 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct lu { private byte data; }
+    internal struct StringPointerComparer { private byte data; }
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct wd { private long data; }
+    internal struct StringVectorValue { private long data; }
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
-    internal struct wf { private long data; }
+    internal struct StringVectorCore { private long data; }
 }
