@@ -149,7 +149,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathHasContent(boost.filesystem.path* path) {
-        ushort* s = nlt((std.WideStringValue*)path);
+        ushort* s = GetWideStringData((std.WideStringValue*)path);
         ulong n = GetWideStringSize((std.WideString*)path);
         if (n > 2ul && (s[0] == '/' || s[0] == '\\') && (s[1] == '/' || s[1] == '\\') && s[2] != '/' && s[2] != '\\') {
             return true;
@@ -163,7 +163,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool PathIsValid(boost.filesystem.path* path) {
-        ushort* s = nlt((std.WideStringValue*)path);
+        ushort* s = GetWideStringData((std.WideStringValue*)path);
         ulong n = GetWideStringSize((std.WideString*)path);
         if (n > 2ul && s[1] == ':' && (s[2] == '/' || s[2] == '\\')) {
             return true;
@@ -219,7 +219,7 @@ internal partial class Module1 {
             *(ulong*)((byte*)str + 16) = _Newsize;
             GetStringData((std.NarrowStringValue*)str)[_Newsize] = 0;
         } else {
-            hds(str, _Newsize - size, _Ch);
+            AppendToNarrowString(str, _Newsize - size, _Ch);
         }
     }
 
@@ -258,8 +258,8 @@ internal partial class Module1 {
             _Count = GetWideStringSize(_Right) - _Roff;
         }
         ulong newSize = size + _Count;
-        ushort* source = nlt((std.WideStringValue*)_Right) + _Roff;
-        ushort* data = nlt((std.WideStringValue*)str);
+        ushort* source = GetWideStringData((std.WideStringValue*)_Right) + _Roff;
+        ushort* data = GetWideStringData((std.WideStringValue*)str);
         if (*(ulong*)((byte*)str + 24) < newSize) {
             ushort* buffer = (ushort*)@new((newSize + 1ul) * 2ul);
             memmove(buffer, data, size * 2ul);

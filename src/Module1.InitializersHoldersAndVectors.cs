@@ -36,7 +36,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsNotEqualRange(bo* _Left, bo* _Right)
 	{
-		return !hzc(_Left, _Right);
+		return !IsEqualRange(_Left, _Right);
 	}
 
 	internal unsafe static WideString* AssignFromString(WideString* self, ushort* _Ptr)
@@ -46,7 +46,7 @@ internal partial class Module1
 
 	internal unsafe static WideString* AssignFromStringCount(WideString* self, ushort* _Ptr)
 	{
-		return hyk(self, _Ptr, hwl(_Ptr));
+		return AssignWideString(self, _Ptr, GetWideCStringSize(_Ptr));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -89,7 +89,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsNotEqualUid(_acfUID* lhs, _acfUID* rhs)
 	{
-		return !hzv(lhs, rhs);
+		return !IsEqualUid(lhs, rhs);
 	}
 
 	internal static void InitFieldBxo()
@@ -258,19 +258,19 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.SpecialName]
 	internal unsafe static boost.filesystem.path* AssignPath(boost.filesystem.path* self, boost.filesystem.path* p)
 	{
-		hni((WideString*)self, (WideString*)p);
+		ConstructWideString((WideString*)self, (WideString*)p);
 		return self;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsPathEmpty(boost.filesystem.path* self)
 	{
-		return ihb((WideString*)self);
+		return IsWideStringEmpty((WideString*)self);
 	}
 
 	internal unsafe static void DestroyPath(boost.filesystem.path* self)
 	{
-		hnj((WideString*)self);
+		DestroyWideString((WideString*)self);
 	}
 
 	internal unsafe static void DestroyFormatError(boost.io.format_error* self)
@@ -285,32 +285,32 @@ internal partial class Module1
 
 	internal unsafe static NarrowString* AssignNarrowString(NarrowString* self, sbyte* _Ptr)
 	{
-		return gxu(self, _Ptr);
+		return AssignNarrowCString(self, _Ptr);
 	}
 
 	internal unsafe static NarrowString* AppendNarrowString(NarrowString* self, NarrowString* _Right)
 	{
-		return CopyNarrowString(self, _Right);
+		return AppendNarrowStringCore(self, _Right);
 	}
 
 	internal unsafe static NarrowString* AppendNarrowCString(NarrowString* self, sbyte* _Ptr)
 	{
-		return CopyNarrowCString(self, _Ptr);
+		return AppendNarrowCStringCore(self, _Ptr);
 	}
 
-	internal unsafe static NarrowString* CopyNarrowString(NarrowString* self, NarrowString* _Right)
+	internal unsafe static NarrowString* AppendNarrowStringCore(NarrowString* self, NarrowString* _Right)
 	{
-		return hds(self, _Right, 0uL, NarrowStringNpos);
+		return AppendToNarrowString(self, _Right, 0uL, NarrowStringNpos);
 	}
 
-	internal unsafe static NarrowString* CopyNarrowCString(NarrowString* self, sbyte* _Ptr)
+	internal unsafe static NarrowString* AppendNarrowCStringCore(NarrowString* self, sbyte* _Ptr)
 	{
-		return hds(self, _Ptr, GetCStringSize(_Ptr));
+		return AppendToNarrowString(self, _Ptr, GetCStringSize(_Ptr));
 	}
 
 	internal unsafe static WideStringConstIterator* InitIteratorFromBuffer(WideString* self, WideStringConstIterator* b)
 	{
-		SetStringPointer(b, nlt((WideStringValue*)self), (_Container_base0*)self);
+		SetStringPointer(b, GetWideStringData((WideStringValue*)self), (_Container_base0*)self);
 		return b;
 	}
 
@@ -322,7 +322,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseErrorInfo(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
-		ihh(self);
+		ReleaseErrorInfoContainer(self);
 	}
 
 	internal unsafe static boost.exception_detail.ErrorInfoContainerHolder* AssignErrorInfoHolder(boost.exception_detail.ErrorInfoContainerHolder* self, boost.exception_detail.ErrorInfoContainerHolder* x)
@@ -338,9 +338,9 @@ internal partial class Module1
 
 	internal unsafe static void SetErrorInfoContainer(boost.exception_detail.ErrorInfoContainerHolder* self, boost.exception_detail.error_info_container* px)
 	{
-		ihh(self);
+		ReleaseErrorInfoContainer(self);
 		*(long*)self = (long)px;
-		ihi(self);
+		AddRefErrorInfoContainer(self);
 	}
 
 	internal unsafe static AcfComponentFactoryHolder* ResetAcfComponentFactoryHolder(AcfComponentFactoryHolder* self)
@@ -351,12 +351,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfComponentFactoryHolder(AcfComponentFactoryHolder* self)
 	{
-		iiu(self);
+		ReleaseAcfComponentFactory(self);
 	}
 
 	internal unsafe static IACFComponentFactory** GetAcfComponentFactoryPointer(AcfComponentFactoryHolder* self)
 	{
-		iiu(self);
+		ReleaseAcfComponentFactory(self);
 		return (IACFComponentFactory**)(void*)self;
 	}
 
@@ -373,12 +373,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfStringHolder(AcfStringHolder* self)
 	{
-		iiv(self);
+		ReleaseAcfString(self);
 	}
 
 	internal unsafe static IACFString** GetAcfStringPointer(AcfStringHolder* self)
 	{
-		iiv(self);
+		ReleaseAcfString(self);
 		return (IACFString**)(void*)self;
 	}
 
@@ -395,12 +395,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfDefinitionHolder(AcfDefinitionHolder* self)
 	{
-		iix(self);
+		ReleaseAcfDefinition(self);
 	}
 
 	internal unsafe static IACFDefinition** GetAcfDefinitionPointer(AcfDefinitionHolder* self)
 	{
-		iix(self);
+		ReleaseAcfDefinition(self);
 		return (IACFDefinition**)(void*)self;
 	}
 
@@ -412,12 +412,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfPluginHolder(AcfPluginDefinitionHolder* self)
 	{
-		iiy(self);
+		ReleaseAcfPluginDefinition(self);
 	}
 
 	internal unsafe static IACFPluginDefinition** GetAcfPluginDefinitionPointer(AcfPluginDefinitionHolder* self)
 	{
-		iiy(self);
+		ReleaseAcfPluginDefinition(self);
 		return (IACFPluginDefinition**)(void*)self;
 	}
 
@@ -429,12 +429,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfComponentHolder(AcfComponentDefinitionHolder* self)
 	{
-		iiz(self);
+		ReleaseAcfComponentDefinition(self);
 	}
 
 	internal unsafe static IACFComponentDefinition** GetAcfComponentDefinitionPointer(AcfComponentDefinitionHolder* self)
 	{
-		iiz(self);
+		ReleaseAcfComponentDefinition(self);
 		return (IACFComponentDefinition**)(void*)self;
 	}
 
@@ -446,12 +446,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfSingletonHolder(AcfSingletonManagerHolder* self)
 	{
-		ija(self);
+		ReleaseAcfSingletonManager(self);
 	}
 
 	internal unsafe static IACFSingletonManager** GetAcfSingletonManagerPointer(AcfSingletonManagerHolder* self)
 	{
-		ija(self);
+		ReleaseAcfSingletonManager(self);
 		return (IACFSingletonManager**)(void*)self;
 	}
 
@@ -463,12 +463,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfClassFactoryHolder(AcfClassFactoryHolder* self)
 	{
-		ijb(self);
+		ReleaseAcfClassFactory(self);
 	}
 
 	internal unsafe static IACFClassFactory** GetAcfClassFactoryPointer(AcfClassFactoryHolder* self)
 	{
-		ijb(self);
+		ReleaseAcfClassFactory(self);
 		return (IACFClassFactory**)(void*)self;
 	}
 
@@ -481,7 +481,7 @@ internal partial class Module1
 	internal unsafe static boost.exception_detail.ErrorInfoContainerHolder* AssignErrorInfoValue(boost.exception_detail.ErrorInfoContainerHolder* self, boost.exception_detail.ErrorInfoContainerHolder* x)
 	{
 		*(long*)self = *(long*)x;
-		ihi(self);
+		AddRefErrorInfoContainer(self);
 		return self;
 	}
 
@@ -642,7 +642,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseBinColumnBuffer(BinColumnVector* self)
 	{
-		iqt(self);
+		TidyBinColumns(self);
 	}
 
 	internal unsafe static BinColumnIterator* CopyBinColumnIterator(BinColumnVector* self, BinColumnIterator* b)
@@ -664,13 +664,13 @@ internal partial class Module1
 
 	internal unsafe static void ReserveBinColumns(BinColumnVector* self, ulong _Count)
 	{
-		if (irc(self) < _Count)
+		if (BinColumnUnusedCapacity(self) < _Count)
 		{
-			if (ire(self) - ird(self) < _Count)
+			if (BinColumnMaxSize(self) - BinColumnSize(self) < _Count)
 			{
-				irh(self);
+				ThrowBinColumnsTooLong(self);
 			}
-			irg(self, ComputeBinGrowth(self, ird(self) + _Count));
+			ReallocateBinColumns(self, ComputeBinGrowth(self, BinColumnSize(self) + _Count));
 		}
 	}
 
@@ -685,7 +685,7 @@ internal partial class Module1
 
 	internal unsafe static BinColumnVectorValue* InitBinColumnAllocator(BinColumnVectorValue* self, BinColumnAllocator* _Right)
 	{
-		irk((BinColumnVectorCore*)self);
+		InitializeBinColumnVectorCore((BinColumnVectorCore*)self);
 		return self;
 	}
 
@@ -726,9 +726,9 @@ internal partial class Module1
 
 	internal unsafe static ulong ComputeBinGrowth(BinColumnVector* self, ulong _Count)
 	{
-		ulong num = irp(self);
+		ulong num = BinColumnCapacity(self);
 		long num2;
-		if (ire(self) - num / 2 < num)
+		if (BinColumnMaxSize(self) - num / 2 < num)
 		{
 			num2 = 0L;
 		}
@@ -812,13 +812,13 @@ internal partial class Module1
 	internal unsafe static AcfConsoleHolder* AssignAcfConsoleHolder(AcfConsoleHolder* self, AcfConsoleHolder* rhs)
 	{
 		*(long*)self = *(long*)rhs;
-		iwd(self);
+		AddRefAcfConsole(self);
 		return self;
 	}
 
 	internal unsafe static void ReleaseAcfConsoleHolder(AcfConsoleHolder* self)
 	{
-		iwe(self);
+		ReleaseAcfConsole(self);
 	}
 
 	internal unsafe static AcfParametersXmlHolder* ResetAcfParametersHolder(AcfParametersXmlHolder* self)
@@ -829,12 +829,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAcfParametersHolder(AcfParametersXmlHolder* self)
 	{
-		iwf(self);
+		ReleaseAcfParametersXml(self);
 	}
 
 	internal unsafe static IACFParametersXML** GetAcfParametersXmlPointer(AcfParametersXmlHolder* self)
 	{
-		iwf(self);
+		ReleaseAcfParametersXml(self);
 		return (IACFParametersXML**)(void*)self;
 	}
 
@@ -851,12 +851,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseMediaContainerHolder(MediaContainerHolder* self)
 	{
-		iwg(self);
+		ReleaseMediaContainer(self);
 	}
 
 	internal unsafe static IMediaContainer** GetMediaContainerPointer(MediaContainerHolder* self)
 	{
-		iwg(self);
+		ReleaseMediaContainer(self);
 		return (IMediaContainer**)(void*)self;
 	}
 
@@ -868,12 +868,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseSampleMappingHolder(SampleMappingHolder* self)
 	{
-		iwh(self);
+		ReleaseSampleMapping(self);
 	}
 
 	internal unsafe static ISampleMapping** GetSampleMappingPointer(SampleMappingHolder* self)
 	{
-		iwh(self);
+		ReleaseSampleMapping(self);
 		return (ISampleMapping**)(void*)self;
 	}
 
@@ -892,10 +892,10 @@ internal partial class Module1
 		ConstructBinColumnMove((BinColumnAllocator*)self, _Ptr, PassThroughBinSource(b));
 	}
 
-	internal unsafe static void UninitializedFillBinColumns(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnVectorHolder* _Al)
+	internal unsafe static void DestroyBinColumns(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnVectorHolder* _Al)
 	{
-		_Nonscalar_ptr_iterator_tag result = MakeBinIteratorTag(_First, _Last);
-		ivz(_First, _Last, _Al, result);
+		_Nonscalar_ptr_iterator_tag tag = MakeBinIteratorTag(_First, _Last);
+		DestroyBinColumnRange(_First, _Last, _Al, tag);
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinValue(BinColumnData_t* _Val)
@@ -928,7 +928,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructBinColumnCopy(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
-		iwp(_Al, _Ptr, PassThroughBinArg(self));
+		ConstructBinColumnInPlace(_Al, _Ptr, PassThroughBinArg(self));
 	}
 
 	internal unsafe static BinColumnData_t* PassThroughBinSource(BinColumnData_t* _Arg)
@@ -938,7 +938,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructBinColumnMove(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
-		iwp(_Al, _Ptr, PassThroughBinSource(self));
+		ConstructBinColumnInPlace(_Al, _Ptr, PassThroughBinSource(self));
 	}
 
 	internal unsafe static _Nonscalar_ptr_iterator_tag MakeBinIteratorTag(BinColumnData_t* _First, BinColumnData_t* _Dest)
@@ -959,7 +959,7 @@ internal partial class Module1
 	internal unsafe static BinColumnData_t* CopyBinColumnRange(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, BinColumnVectorHolder* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag comparand = MakeBinIteratorTag(_First, _Dest);
-		return iww(_First, _Last, _Dest, _Al, ZeroBinPointer(_First), comparand);
+		return UninitializedMoveBinColumns(_First, _Last, _Dest, _Al, ZeroBinPointer(_First), comparand);
 	}
 
 	internal unsafe static BinColumnData_t** AssignBinColumnPointer(BinColumnData_t** _Dest, BinColumnData_t* _Src)
@@ -994,7 +994,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructBinColumnItem(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* self)
 	{
-		iwp(_Al, _Ptr, PassThroughBinItem(self));
+		ConstructBinColumnInPlace(_Al, _Ptr, PassThroughBinItem(self));
 	}
 
 	internal unsafe static int GetFileStatus(sbyte* _Filename, stat* _Stat)
@@ -1192,7 +1192,7 @@ internal partial class Module1
 
 	internal unsafe static IACFConsole** GetAcfConsolePointer(AcfConsoleHolder* self)
 	{
-		iwe(self);
+		ReleaseAcfConsole(self);
 		return (IACFConsole**)(void*)self;
 	}
 
@@ -1204,12 +1204,12 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAafFileHolder(AafFileHolder* self)
 	{
-		jcf(self);
+		ReleaseAafFile(self);
 	}
 
 	internal unsafe static IAAFFile** GetAafFilePointer(AafFileHolder* self)
 	{
-		jcf(self);
+		ReleaseAafFile(self);
 		return (IAAFFile**)(void*)self;
 	}
 
@@ -1375,7 +1375,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseArriRawVector(ArriRawVector* self)
 	{
-		jht(self);
+		TidyArriRawPointers(self);
 	}
 
 	internal unsafe static ARRIRAW** GetArriRawPointerAt(ArriRawVector* self, ulong _Pos)
@@ -1385,7 +1385,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseAmaStringStorage(AmaStringVector* self)
 	{
-		jia(self);
+		TidyAmaStrings(self);
 	}
 
 	internal unsafe static AMAString* GetAmaStringPointerAt(AmaStringVector* self, ulong _Pos)
@@ -1395,13 +1395,13 @@ internal partial class Module1
 
 	internal unsafe static void ReserveArriRawPointers(ArriRawVector* self, ulong _Count)
 	{
-		if (jif(self) < _Count)
+		if (ArriRawUnusedCapacity(self) < _Count)
 		{
-			if (jig(self) - jhg(self) < _Count)
+			if (ArriRawMaxSize(self) - ArriRawSize(self) < _Count)
 			{
-				jij(self);
+				ThrowArriRawTooLong(self);
 			}
-			jii(self, ComputeArriRawGrowth(self, jhg(self) + _Count));
+			ReallocateArriRawPointers(self, ComputeArriRawGrowth(self, ArriRawSize(self) + _Count));
 		}
 	}
 
@@ -1416,7 +1416,7 @@ internal partial class Module1
 
 	internal unsafe static ArriRawVectorValue* InitArriRawVectorAllocator(ArriRawVectorValue* self, ArriRawAllocator* _Right)
 	{
-		jim((ArriRawVectorCore*)self);
+		InitializeArriRawVectorCore((ArriRawVectorCore*)self);
 		return self;
 	}
 
@@ -1428,13 +1428,13 @@ internal partial class Module1
 
 	internal unsafe static void ReserveAmaStrings(AmaStringVector* self, ulong _Count)
 	{
-		if (jin(self) < _Count)
+		if (AmaStringUnusedCapacity(self) < _Count)
 		{
-			if (jio(self) - jhn(self) < _Count)
+			if (AmaStringMaxSize(self) - AmaStringSize(self) < _Count)
 			{
-				jis(self);
+				ThrowAmaStringsTooLong(self);
 			}
-			jir(self, ComputeAmaStringGrowth(self, jhn(self) + _Count));
+			ReallocateAmaStrings(self, ComputeAmaStringGrowth(self, AmaStringSize(self) + _Count));
 		}
 	}
 
@@ -1449,7 +1449,7 @@ internal partial class Module1
 
 	internal unsafe static AmaStringVectorValue* InitAmaStringVectorAllocator(AmaStringVectorValue* self, AmaStringAllocator* _Right)
 	{
-		jiv((AmaStringVectorCore*)self);
+		InitializeAmaStringVectorCore((AmaStringVectorCore*)self);
 		return self;
 	}
 
@@ -1461,9 +1461,9 @@ internal partial class Module1
 
 	internal unsafe static ulong ComputeArriRawGrowth(ArriRawVector* self, ulong _Count)
 	{
-		ulong num = jiw(self);
+		ulong num = ArriRawCapacity(self);
 		long num2;
-		if (jig(self) - num / 2 < num)
+		if (ArriRawMaxSize(self) - num / 2 < num)
 		{
 			num2 = 0L;
 		}
@@ -1493,9 +1493,9 @@ internal partial class Module1
 
 	internal unsafe static ulong ComputeAmaStringGrowth(AmaStringVector* self, ulong _Count)
 	{
-		ulong num = jja(self);
+		ulong num = AmaStringCapacity(self);
 		long num2;
-		if (jio(self) - num / 2 < num)
+		if (AmaStringMaxSize(self) - num / 2 < num)
 		{
 			num2 = 0L;
 		}

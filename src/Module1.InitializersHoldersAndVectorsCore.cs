@@ -29,18 +29,18 @@ internal partial class Module1
 		dsg, dyo, drs, duw, dwb, dse, dty, dsl, dts, dyk, dvd, dwv;
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool hzc(bo* self, bo* _Right)
+	internal unsafe static bool IsEqualRange(bo* self, bo* _Right)
 	{
 		return *(long*)self == *(long*)_Right;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool hzv(_acfUID* lhs, _acfUID* rhs)
+	internal unsafe static bool IsEqualUid(_acfUID* lhs, _acfUID* rhs)
 	{
 		return *(long*)lhs == *(long*)rhs && *((long*)lhs + 1) == *((long*)rhs + 1);
 	}
 
-	internal unsafe static ulong hwl(ushort* _First)
+	internal unsafe static ulong GetWideCStringSize(ushort* _First)
 	{
 		ushort* end = _First;
 		while (*end != 0)
@@ -50,12 +50,12 @@ internal partial class Module1
 		return (ulong)(end - _First);
 	}
 
-	internal unsafe static ushort* nlt(WideStringValue* self)
+	internal unsafe static ushort* GetWideStringData(WideStringValue* self)
 	{
 		return (*(ulong*)((byte*)self + 24) < 8uL) ? (ushort*)self : *(ushort**)self;
 	}
 
-	internal unsafe static WideString* hni(WideString* self)
+	internal unsafe static WideString* ConstructWideString(WideString* self)
 	{
 		*(ushort*)self = 0;
 		*(ulong*)((byte*)self + 16) = 0uL;
@@ -63,13 +63,13 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static WideString* hni(WideString* self, WideString* _Right)
+	internal unsafe static WideString* ConstructWideString(WideString* self, WideString* _Right)
 	{
-		hni(self);
-		return hyk(self, nlt((WideStringValue*)_Right), GetWideStringSize(_Right));
+		ConstructWideString(self);
+		return AssignWideString(self, GetWideStringData((WideStringValue*)_Right), GetWideStringSize(_Right));
 	}
 
-	internal unsafe static void hnj(WideString* self)
+	internal unsafe static void DestroyWideString(WideString* self)
 	{
 		if (*(ulong*)((byte*)self + 24) >= 8uL)
 		{
@@ -78,40 +78,40 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool ihb(WideString* self)
+	internal unsafe static bool IsWideStringEmpty(WideString* self)
 	{
 		return GetWideStringSize(self) == 0uL;
 	}
 
-	internal unsafe static WideString* hyk(WideString* self, ushort* _Ptr, ulong _Count)
+	internal unsafe static WideString* AssignWideString(WideString* self, ushort* _Ptr, ulong _Count)
 	{
 		if (*(ulong*)((byte*)self + 24) < _Count)
 		{
 			ushort* buffer = (ushort*)@new(_Count * 2 + 2);
-			hnj(self);
+			DestroyWideString(self);
 			*(ushort**)self = buffer;
 			*(ulong*)((byte*)self + 24) = _Count;
 		}
-		ushort* data = nlt((WideStringValue*)self);
+		ushort* data = GetWideStringData((WideStringValue*)self);
 		memmove(data, _Ptr, _Count * 2);
 		data[_Count] = 0;
 		*(ulong*)((byte*)self + 16) = _Count;
 		return self;
 	}
 
-	internal unsafe static NarrowString* gxu(NarrowString* self, sbyte* _Ptr)
+	internal unsafe static NarrowString* AssignNarrowCString(NarrowString* self, sbyte* _Ptr)
 	{
 		ResizeString(self, 0uL);
-		return hds(self, _Ptr, GetCStringSize(_Ptr));
+		return AppendToNarrowString(self, _Ptr, GetCStringSize(_Ptr));
 	}
 
-	internal unsafe static NarrowString* hds(NarrowString* self, NarrowString* _Right, ulong _Roff, ulong _Count)
+	internal unsafe static NarrowString* AppendToNarrowString(NarrowString* self, NarrowString* _Right, ulong _Roff, ulong _Count)
 	{
 		ulong rest = GetStringSize(_Right) - _Roff;
-		return hds(self, GetStringData((NarrowStringValue*)_Right) + _Roff, (_Count < rest) ? _Count : rest);
+		return AppendToNarrowString(self, GetStringData((NarrowStringValue*)_Right) + _Roff, (_Count < rest) ? _Count : rest);
 	}
 
-	internal unsafe static NarrowString* hds(NarrowString* self, sbyte* _Ptr, ulong _Count)
+	internal unsafe static NarrowString* AppendToNarrowString(NarrowString* self, sbyte* _Ptr, ulong _Count)
 	{
 		ulong size = GetStringSize(self);
 		ResizeString(self, size + _Count, (sbyte)0);
@@ -119,7 +119,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void ihh(boost.exception_detail.ErrorInfoContainerHolder* self)
+	internal unsafe static void ReleaseErrorInfoContainer(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		void* px = *(void**)self;
 		if (px != null)
@@ -128,7 +128,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ihi(boost.exception_detail.ErrorInfoContainerHolder* self)
+	internal unsafe static void AddRefErrorInfoContainer(boost.exception_detail.ErrorInfoContainerHolder* self)
 	{
 		void* px = *(void**)self;
 		if (px != null)
@@ -146,42 +146,42 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iiu(AcfComponentFactoryHolder* self)
+	internal unsafe static void ReleaseAcfComponentFactory(AcfComponentFactoryHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiv(AcfStringHolder* self)
+	internal unsafe static void ReleaseAcfString(AcfStringHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iix(AcfDefinitionHolder* self)
+	internal unsafe static void ReleaseAcfDefinition(AcfDefinitionHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiy(AcfPluginDefinitionHolder* self)
+	internal unsafe static void ReleaseAcfPluginDefinition(AcfPluginDefinitionHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iiz(AcfComponentDefinitionHolder* self)
+	internal unsafe static void ReleaseAcfComponentDefinition(AcfComponentDefinitionHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void ija(AcfSingletonManagerHolder* self)
+	internal unsafe static void ReleaseAcfSingletonManager(AcfSingletonManagerHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void ijb(AcfClassFactoryHolder* self)
+	internal unsafe static void ReleaseAcfClassFactory(AcfClassFactoryHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwd(AcfConsoleHolder* self)
+	internal unsafe static void AddRefAcfConsole(AcfConsoleHolder* self)
 	{
 		void* console = *(void**)self;
 		if (console != null)
@@ -190,27 +190,27 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iwe(AcfConsoleHolder* self)
+	internal unsafe static void ReleaseAcfConsole(AcfConsoleHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwf(AcfParametersXmlHolder* self)
+	internal unsafe static void ReleaseAcfParametersXml(AcfParametersXmlHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwg(MediaContainerHolder* self)
+	internal unsafe static void ReleaseMediaContainer(MediaContainerHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void iwh(SampleMappingHolder* self)
+	internal unsafe static void ReleaseSampleMapping(SampleMappingHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
 
-	internal unsafe static void jcf(AafFileHolder* self)
+	internal unsafe static void ReleaseAafFile(AafFileHolder* self)
 	{
 		ReleaseInterface((void**)self);
 	}
@@ -223,59 +223,59 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iqt(BinColumnVector* self)
+	internal unsafe static void TidyBinColumns(BinColumnVector* self)
 	{
 		BinColumnData_t* first = *(BinColumnData_t**)self;
 		if (first != null)
 		{
-			UninitializedFillBinColumns(first, *(BinColumnData_t**)((byte*)self + 8), (BinColumnVectorHolder*)self);
-			FreeBinColumnBlock((BinColumnVectorHolder*)self, first, irp(self));
+			DestroyBinColumns(first, *(BinColumnData_t**)((byte*)self + 8), (BinColumnVectorHolder*)self);
+			FreeBinColumnBlock((BinColumnVectorHolder*)self, first, BinColumnCapacity(self));
 		}
-		irk((BinColumnVectorCore*)self);
+		InitializeBinColumnVectorCore((BinColumnVectorCore*)self);
 	}
 
-	internal unsafe static ulong ird(BinColumnVector* self)
+	internal unsafe static ulong BinColumnSize(BinColumnVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 5);
 	}
 
-	internal unsafe static ulong irp(BinColumnVector* self)
+	internal unsafe static ulong BinColumnCapacity(BinColumnVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 5);
 	}
 
-	internal unsafe static ulong irc(BinColumnVector* self)
+	internal unsafe static ulong BinColumnUnusedCapacity(BinColumnVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 5);
 	}
 
-	internal unsafe static ulong ire(BinColumnVector* self)
+	internal unsafe static ulong BinColumnMaxSize(BinColumnVector* self)
 	{
 		return GetBinColumnMaxSize((BinColumnVectorHolder*)self);
 	}
 
-	internal unsafe static void irh(BinColumnVector* self)
+	internal unsafe static void ThrowBinColumnsTooLong(BinColumnVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void irg(BinColumnVector* self, ulong _Count)
+	internal unsafe static void ReallocateBinColumns(BinColumnVector* self, ulong _Count)
 	{
 		BinColumnData_t* ptr = AllocateBinColumns((BinColumnVectorHolder*)self, _Count);
 		CopyBinColumnRange(*(BinColumnData_t**)self, *(BinColumnData_t**)((byte*)self + 8), ptr, (BinColumnVectorHolder*)self);
-		ulong size = ird(self);
-		iqt(self);
+		ulong size = BinColumnSize(self);
+		TidyBinColumns(self);
 		*(BinColumnData_t**)((byte*)self + 16) = ptr + _Count;
 		*(BinColumnData_t**)((byte*)self + 8) = ptr + size;
 		*(BinColumnData_t**)self = ptr;
 	}
 
-	internal unsafe static void irk(BinColumnVectorCore* self)
+	internal unsafe static void InitializeBinColumnVectorCore(BinColumnVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}
 
-	internal unsafe static void ivz(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnVectorHolder* _Al, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static void DestroyBinColumnRange(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnVectorHolder* _Al, _Nonscalar_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; _First++)
 		{
@@ -283,7 +283,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static BinColumnData_t* iww(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, BinColumnVectorHolder* _Al, BinColumnData_t* hint, _Nonscalar_ptr_iterator_tag tag)
+	internal unsafe static BinColumnData_t* UninitializedMoveBinColumns(BinColumnData_t* _First, BinColumnData_t* _Last, BinColumnData_t* _Dest, BinColumnVectorHolder* _Al, BinColumnData_t* hint, _Nonscalar_ptr_iterator_tag tag)
 	{
 		for (; _First != _Last; _First++, _Dest++)
 		{
@@ -292,58 +292,58 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static void iwp(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* _Val)
+	internal unsafe static void ConstructBinColumnInPlace(BinColumnAllocator* _Al, BinColumnData_t* _Ptr, BinColumnData_t* _Val)
 	{
 		*_Ptr = *_Val;
 	}
 
-	internal unsafe static void jht(ArriRawVector* self)
+	internal unsafe static void TidyArriRawPointers(ArriRawVector* self)
 	{
 		ARRIRAW** first = *(ARRIRAW***)self;
 		if (first != null)
 		{
-			FreeArriRawBlock((ArriRawVectorHolder*)self, first, jiw(self));
+			FreeArriRawBlock((ArriRawVectorHolder*)self, first, ArriRawCapacity(self));
 		}
-		jim((ArriRawVectorCore*)self);
+		InitializeArriRawVectorCore((ArriRawVectorCore*)self);
 	}
 
-	internal unsafe static ulong jhg(ArriRawVector* self)
+	internal unsafe static ulong ArriRawSize(ArriRawVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong jiw(ArriRawVector* self)
+	internal unsafe static ulong ArriRawCapacity(ArriRawVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) >> 3);
 	}
 
-	internal unsafe static ulong jif(ArriRawVector* self)
+	internal unsafe static ulong ArriRawUnusedCapacity(ArriRawVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) >> 3);
 	}
 
-	internal unsafe static ulong jig(ArriRawVector* self)
+	internal unsafe static ulong ArriRawMaxSize(ArriRawVector* self)
 	{
 		return GetArriRawMaxSize((ArriRawVectorHolder*)self);
 	}
 
-	internal unsafe static void jij(ArriRawVector* self)
+	internal unsafe static void ThrowArriRawTooLong(ArriRawVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void jii(ArriRawVector* self, ulong _Count)
+	internal unsafe static void ReallocateArriRawPointers(ArriRawVector* self, ulong _Count)
 	{
-		ulong size = jhg(self);
+		ulong size = ArriRawSize(self);
 		ARRIRAW** ptr = AllocateArriRawPointers((ArriRawVectorHolder*)self, _Count);
 		memmove(ptr, *(void**)self, size * 8);
-		jht(self);
+		TidyArriRawPointers(self);
 		*(ARRIRAW***)((byte*)self + 16) = ptr + _Count;
 		*(ARRIRAW***)((byte*)self + 8) = ptr + size;
 		*(ARRIRAW***)self = ptr;
 	}
 
-	internal unsafe static void jim(ArriRawVectorCore* self)
+	internal unsafe static void InitializeArriRawVectorCore(ArriRawVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}
@@ -370,7 +370,7 @@ internal partial class Module1
 		return (ARRIRAW**)destination;
 	}
 
-	internal unsafe static void jia(AmaStringVector* self)
+	internal unsafe static void TidyAmaStrings(AmaStringVector* self)
 	{
 		AMAString* first = *(AMAString**)self;
 		if (first != null)
@@ -379,51 +379,51 @@ internal partial class Module1
 			{
 				DestroyString(item);
 			}
-			FreeAmaStringBlock((AmaStringVectorHolder*)self, first, jja(self));
+			FreeAmaStringBlock((AmaStringVectorHolder*)self, first, AmaStringCapacity(self));
 		}
-		jiv((AmaStringVectorCore*)self);
+		InitializeAmaStringVectorCore((AmaStringVectorCore*)self);
 	}
 
-	internal unsafe static ulong jhn(AmaStringVector* self)
+	internal unsafe static ulong AmaStringSize(AmaStringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 8) - *(long*)self) / 24);
 	}
 
-	internal unsafe static ulong jja(AmaStringVector* self)
+	internal unsafe static ulong AmaStringCapacity(AmaStringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)self) / 24);
 	}
 
-	internal unsafe static ulong jin(AmaStringVector* self)
+	internal unsafe static ulong AmaStringUnusedCapacity(AmaStringVector* self)
 	{
 		return (ulong)((*(long*)((byte*)self + 16) - *(long*)((byte*)self + 8)) / 24);
 	}
 
-	internal unsafe static ulong jio(AmaStringVector* self)
+	internal unsafe static ulong AmaStringMaxSize(AmaStringVector* self)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static void jis(AmaStringVector* self)
+	internal unsafe static void ThrowAmaStringsTooLong(AmaStringVector* self)
 	{
 		ThrowVectorTooLong();
 	}
 
-	internal unsafe static void jir(AmaStringVector* self, ulong _Count)
+	internal unsafe static void ReallocateAmaStrings(AmaStringVector* self, ulong _Count)
 	{
 		AMAString* ptr = AllocateAmaStrings((AmaStringVectorHolder*)self, _Count);
 		for (AMAString* item = *(AMAString**)self, dest = ptr; item != *(AMAString**)((byte*)self + 8); item++, dest++)
 		{
 			CopyString(dest, item);
 		}
-		ulong size = jhn(self);
-		jia(self);
+		ulong size = AmaStringSize(self);
+		TidyAmaStrings(self);
 		*(AMAString**)((byte*)self + 16) = ptr + _Count;
 		*(AMAString**)((byte*)self + 8) = ptr + size;
 		*(AMAString**)self = ptr;
 	}
 
-	internal unsafe static void jiv(AmaStringVectorCore* self)
+	internal unsafe static void InitializeAmaStringVectorCore(AmaStringVectorCore* self)
 	{
 		ClearVectorPointers(self);
 	}

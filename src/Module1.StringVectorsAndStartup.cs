@@ -299,11 +299,11 @@ internal partial class Module1
 			ReserveString(res, size + prefixLength);
 			if (prefix_space != 0)
 			{
-				hds(res, 1uL, prefix_space);
+				AppendToNarrowString(res, 1uL, prefix_space);
 			}
 			if (size != 0)
 			{
-				hds(res, beg, size);
+				AppendToNarrowString(res, beg, size);
 			}
 			return;
 		}
@@ -327,19 +327,19 @@ internal partial class Module1
 		}
 		if (leadingPadding != 0)
 		{
-			hds(res, (ulong)leadingPadding, fill_char);
+			AppendToNarrowString(res, (ulong)leadingPadding, fill_char);
 		}
 		if (prefix_space != 0)
 		{
-			hds(res, 1uL, prefix_space);
+			AppendToNarrowString(res, 1uL, prefix_space);
 		}
 		if (size != 0)
 		{
-			hds(res, beg, size);
+			AppendToNarrowString(res, beg, size);
 		}
 		if (trailingPadding != 0)
 		{
-			hds(res, (ulong)trailingPadding, fill_char);
+			AppendToNarrowString(res, (ulong)trailingPadding, fill_char);
 		}
 	}
 
@@ -469,7 +469,7 @@ internal partial class Module1
 
 	internal unsafe static GT_String* DisposeString(GT_String* self)
 	{
-		hni((std.WideString*)self);
+		ConstructWideString((std.WideString*)self);
 		return self;
 	}
 
@@ -485,12 +485,12 @@ internal partial class Module1
 
 	internal unsafe static void FinalizeString(GT_String* self)
 	{
-		hnj((std.WideString*)self);
+		DestroyWideString((std.WideString*)self);
 	}
 
 	internal unsafe static ulong FindStringOffset(std.WideString* self, std.WideString* _Right, ulong _Off)
 	{
-		return FindWideSubstring(self, nlt((std.WideStringValue*)_Right), _Off, GetWideStringSize(_Right));
+		return FindWideSubstring(self, GetWideStringData((std.WideStringValue*)_Right), _Off, GetWideStringSize(_Right));
 	}
 
 	internal unsafe static void ClearStringVector(std.StringVector* self)

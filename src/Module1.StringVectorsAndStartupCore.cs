@@ -166,7 +166,7 @@ internal partial class Module1
 		*(ulong*)((byte*)self + 24) = _Newcap;
 	}
 
-	internal unsafe static std.NarrowString* hds(std.NarrowString* self, ulong _Count, sbyte _Ch)
+	internal unsafe static std.NarrowString* AppendToNarrowString(std.NarrowString* self, ulong _Count, sbyte _Ch)
 	{
 		ulong size = GetStringSize(self);
 		ReserveString(self, size + _Count);
@@ -188,7 +188,7 @@ internal partial class Module1
 	internal unsafe static ulong FindWideSubstring(std.WideString* self, ushort* _Ptr, ulong _Off, ulong _Count)
 	{
 		ulong size = GetWideStringSize(self);
-		ushort* data = nlt((std.WideStringValue*)self);
+		ushort* data = GetWideStringData((std.WideStringValue*)self);
 		for (ulong pos = _Off; pos <= size && _Count <= size - pos; pos++)
 		{
 			ulong i = 0;
