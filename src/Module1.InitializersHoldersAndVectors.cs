@@ -232,19 +232,19 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void InitFieldBpj()
+	internal unsafe static void InitGenericCategory1()
 	{
-		bpj = GetGenericCategory();
+		GenericCategory1 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldBwy()
+	internal unsafe static void InitGenericCategory2()
 	{
-		bwy = GetGenericCategory();
+		GenericCategory2 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldBts()
+	internal unsafe static void InitSystemCategory1()
 	{
-		bts = GetSystemCategory();
+		SystemCategory1 = GetSystemCategory();
 	}
 
 	internal unsafe static void ReleaseSharedCount(boost.detail.shared_count* self)
@@ -625,19 +625,19 @@ internal partial class Module1
 		cpk = ctd;
 	}
 
-	internal unsafe static void InitFieldCib()
+	internal unsafe static void InitGenericCategory3()
 	{
-		cib = GetGenericCategory();
+		GenericCategory3 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldCrb()
+	internal unsafe static void InitGenericCategory4()
 	{
-		crb = GetGenericCategory();
+		GenericCategory4 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldCna()
+	internal unsafe static void InitSystemCategory2()
 	{
-		cna = GetSystemCategory();
+		SystemCategory2 = GetSystemCategory();
 	}
 
 	internal unsafe static void ReleaseBinColumnBuffer(BinColumnVector* self)
@@ -1002,19 +1002,19 @@ internal partial class Module1
 		return _stat64i32(_Filename, (_stat64i32*)(void*)_Stat);
 	}
 
-	internal unsafe static void InitFieldDgb()
+	internal unsafe static void InitGenericCategory5()
 	{
-		dgb = GetGenericCategory();
+		GenericCategory5 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldDgl()
+	internal unsafe static void InitGenericCategory6()
 	{
-		dgl = GetGenericCategory();
+		GenericCategory6 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldDgf()
+	internal unsafe static void InitSystemCategory3()
 	{
-		dgf = GetSystemCategory();
+		SystemCategory3 = GetSystemCategory();
 	}
 
 	internal unsafe static ARRIRAWFile* InitArriRawFile(ARRIRAWFile* self, ARRIColor* obj)
@@ -1034,19 +1034,19 @@ internal partial class Module1
 		*(long*)self = (long)obj;
 	}
 
-	internal unsafe static void InitFieldDht()
+	internal unsafe static void InitGenericCategory7()
 	{
-		dht = GetGenericCategory();
+		GenericCategory7 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldDms()
+	internal unsafe static void InitGenericCategory8()
 	{
-		dms = GetGenericCategory();
+		GenericCategory8 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldDks()
+	internal unsafe static void InitSystemCategory4()
 	{
-		dks = GetSystemCategory();
+		SystemCategory4 = GetSystemCategory();
 	}
 
 	internal static void InitFieldDnb()
@@ -1223,19 +1223,19 @@ internal partial class Module1
 		return _stat64i32(_Filename, (_stat64i32*)(void*)_Stat);
 	}
 
-	internal unsafe static void InitFieldDrg()
+	internal unsafe static void InitGenericCategory9()
 	{
-		drg = GetGenericCategory();
+		GenericCategory9 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldDwd()
+	internal unsafe static void InitGenericCategory10()
 	{
-		dwd = GetGenericCategory();
+		GenericCategory10 = GetGenericCategory();
 	}
 
-	internal unsafe static void InitFieldDua()
+	internal unsafe static void InitSystemCategory5()
 	{
-		dua = GetSystemCategory();
+		SystemCategory5 = GetSystemCategory();
 	}
 
 	internal static void InitFieldDwk()

@@ -6,7 +6,9 @@ using std;
 internal partial class Module1
 {
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal unsafe static boost.system.error_category* bpj, bwy, bts, cib, crb, cna, dgb, dgl, dgf, dht, dms, dks, drg, dwd, dua;
+	internal unsafe static boost.system.error_category* GenericCategory1, GenericCategory2, SystemCategory1,
+		GenericCategory3, GenericCategory4, SystemCategory2, GenericCategory5, GenericCategory6, SystemCategory3,
+		GenericCategory7, GenericCategory8, SystemCategory4, GenericCategory9, GenericCategory10, SystemCategory5;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static int bxo, cag, btg, bvp, bph, bue, bzn, caf, bun, bqp, cbc, bsm, cbw, bre, bpv, bxd, bro, bqc, bqq,
